@@ -1,0 +1,70 @@
+// AUTO GENERATED FILE -- DO NOT MODIFY!
+//
+// vAPI stub file for package com.evteto.vcs.orgs_v2.
+//
+namespace evteto.api {
+  using System;
+  using System.Threading.Tasks;
+  using evteto.vapi.bindings;
+  using evteto.vapi.bindings.data;
+  using evteto.vapi.bindings.data.serializers;
+  using evteto.vapi.bindings.error;
+  using evteto.vapi.bindings.stub;
+  using evteto.vapi.bindings.client;
+
+ 
+  #region Service Interface
+  
+  /// <summary>
+  /// Client contract for v2 organization calls covering users. Despite the similar name, it is a
+  /// separate interface from OrganizationsV2.
+  /// </summary>
+  public interface OrganizationV2 : evteto.vapi.bindings.IService {
+    
+    
+    /// <summary>
+    /// Pages through the organization's users. serviceDefinitionId and expandProfile are optional
+    /// strings that pass through to the call.
+    /// </summary>
+    evteto.model.PagedResponseOfExpandedTypedUserDto GetPaginatedOrgUsersInfoUsingGET(
+        string orgId, string serviceDefinitionId,
+        long? pageStart, long? pageLimit, string expandProfile);
+    evteto.model.PagedResponseOfExpandedTypedUserDto GetPaginatedOrgUsersInfoUsingGET(
+        string orgId, string serviceDefinitionId,
+        long? pageStart, long? pageLimit, string expandProfile,
+        Action<evteto.vapi.std.Progress> _progress,
+        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+    );
+    Task<evteto.model.PagedResponseOfExpandedTypedUserDto> GetPaginatedOrgUsersInfoUsingGETAsync(
+        string orgId, string serviceDefinitionId,
+        long? pageStart, long? pageLimit, string expandProfile);
+    Task<evteto.model.PagedResponseOfExpandedTypedUserDto> GetPaginatedOrgUsersInfoUsingGETAsync(
+        string orgId, string serviceDefinitionId,
+        long? pageStart, long? pageLimit, string expandProfile,
+        Action<evteto.vapi.std.Progress> _progress,
+        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+    );
+
+    /// <summary>
+    /// Removes users from the organization using the v2 request type. The result can report a
+    /// partial outcome.
+    /// </summary>
+    evteto.model.PartialSuccessResponseOfstring RemoveUsersFromOrgUsingDELETE(
+        string orgId, evteto.model.RemoveUsersFromOrganizationRequestV2 request);
+    evteto.model.PartialSuccessResponseOfstring RemoveUsersFromOrgUsingDELETE(
+        string orgId, evteto.model.RemoveUsersFromOrganizationRequestV2 request,
+        Action<evteto.vapi.std.Progress> _progress,
+        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+    );
+    Task<evteto.model.PartialSuccessResponseOfstring> RemoveUsersFromOrgUsingDELETEAsync(
+        string orgId, evteto.model.RemoveUsersFromOrganizationRequestV2 request);
+    Task<evteto.model.PartialSuccessResponseOfstring> RemoveUsersFromOrgUsingDELETEAsync(
+        string orgId, evteto.model.RemoveUsersFromOrganizationRequestV2 request,
+        Action<evteto.vapi.std.Progress> _progress,
+        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+    );
+
+  }
+  #endregion
+  
+}

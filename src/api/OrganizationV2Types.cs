@@ -1,0 +1,9 @@
+namespace evteto.api {
+
+
+
+    /// Type container for the organization related CRUD operations.
+    public class OrganizationV2Types {
+
+    }
+}

@@ -1,0 +1,5 @@
+using evteto.model;
+using vmware.vapi.std.errors;
+
+namespace evteto.api {
+}

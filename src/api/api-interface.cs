@@ -1,0 +1,8 @@
+using System.Net.Security;
+using System.Security.Cryptography.X509Certificates;
+
+using vmware.vapi.std;
+using vmware.vapi.std.errors;
+
+namespace evteto.api {
+}
