@@ -18,7 +18,7 @@ using vmware.vapi.protocol.client;
 using vmware.vapi.protocol.client.rpc;
 using vmware.vapi.std.errors;
 
-using com.vmware.vapi.std;
+using vmware.vapi.std;
 namespace evteto.api
 {
     public interface Group : vmware.vapi.bindings.IService

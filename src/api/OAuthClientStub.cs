@@ -1,16 +1,11 @@
 namespace evteto.api {
 
     using evteto.model;
-    using evteto.vapi.bindings;
-    using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.common;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.type;
-    using evteto.vapi.core;
-    using evteto.vapi.data;
-    using evteto.vapi.protocol.server.rpc;
+    using vmware.vapi.bindings;
+    using vmware.vapi.bindings.client;
+    using vmware.vapi.bindings.type;
+    using vmware.vapi.core;
+    using vmware.vapi.data;
     using System;
     using System.Collections.Generic;
     using System.Threading.Tasks;
@@ -18,7 +13,7 @@ namespace evteto.api {
     /// The <see cref="OAuthClientStub"/> class is the stub for the service defined in the idl package com.evteto.api:
     /// The API to manage the OAuth clients belonging to a service provider
     /// </summary>
-    public class OAuthClientStub : evteto.vapi.bindings.Stub, OAuthClient, evteto.vapi.bindings.IService {
+    public class OAuthClientStub : vmware.vapi.bindings.Stub, OAuthClient, vmware.vapi.bindings.IService {
         /// <summary>
         /// A constructor which creates the service stub.
         /// </summary>
@@ -102,7 +97,7 @@ namespace evteto.api {
         /// <param name="_invocationConfig">
         /// Invocation Configuration
         /// </param>
-        public void DeleteOldClientSecretViaClientRotationUsingDELETE(string clientId, string authorization, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public void DeleteOldClientSecretViaClientRotationUsingDELETE(string clientId, string authorization, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
 
 
             // The builder is typed by this operation's input definition. The field names added
@@ -118,7 +113,7 @@ namespace evteto.api {
             // errors. Each is wrapped in a Lazy reference, so the standard error definitions are
             // only resolved when the runtime reads them. The list must stay the same as in the
             // async variant.
-            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete_old_client_secret_via_client_rotation_using_DELETE"), _inputValue, OAuthClientDefinitions.deleteOldClientSecretViaClientRotationUsingDELETEInput.Value, OAuthClientDefinitions.deleteOldClientSecretViaClientRotationUsingDELETEOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.internalServerError.Value)) }, _invocationConfig, _progress );
+            base.InvokeMethod<object>(new vmware.vapi.core.MethodIdentifier(interfaceId, "delete_old_client_secret_via_client_rotation_using_DELETE"), _inputValue, OAuthClientDefinitions.deleteOldClientSecretViaClientRotationUsingDELETEInput.Value, OAuthClientDefinitions.deleteOldClientSecretViaClientRotationUsingDELETEOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value)) }, _invocationConfig, _progress );
         }
 
         /// <summary>
@@ -182,7 +177,7 @@ namespace evteto.api {
         /// <param name="_invocationConfig">
         /// Invocation Configuration
         /// </param>
-        public Task DeleteOldClientSecretViaClientRotationUsingDELETEAsync(string clientId, string authorization, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task DeleteOldClientSecretViaClientRotationUsingDELETEAsync(string clientId, string authorization, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
 
 
             // The async path builds the same input as the synchronous one. Field names, operation
@@ -192,7 +187,7 @@ namespace evteto.api {
             _inputValue.AddStructField("authorization", authorization);
             // The runtime's task is returned as is, without being awaited here. Errors reported by
             // the service surface when the caller awaits it.
-            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "delete_old_client_secret_via_client_rotation_using_DELETE"), _inputValue, OAuthClientDefinitions.deleteOldClientSecretViaClientRotationUsingDELETEInput.Value, OAuthClientDefinitions.deleteOldClientSecretViaClientRotationUsingDELETEOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.internalServerError.Value)) }, _invocationConfig, _progress );
+            return base.InvokeMethodAsync<object>(new vmware.vapi.core.MethodIdentifier(interfaceId, "delete_old_client_secret_via_client_rotation_using_DELETE"), _inputValue, OAuthClientDefinitions.deleteOldClientSecretViaClientRotationUsingDELETEInput.Value, OAuthClientDefinitions.deleteOldClientSecretViaClientRotationUsingDELETEOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value)) }, _invocationConfig, _progress );
         }
         /// <summary>
         /// Sets a new secret for the OAuth client and make the old secret invalid.
@@ -261,7 +256,7 @@ namespace evteto.api {
         /// <param name="_invocationConfig">
         /// Invocation Configuration
         /// </param>
-        public void SetNewClientSecretViaClientRotationUsingPOST(string clientId, ClientSecretRotationRequest clientSecretRotationRequest, string authorization, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public void SetNewClientSecretViaClientRotationUsingPOST(string clientId, ClientSecretRotationRequest clientSecretRotationRequest, string authorization, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
 
 
             StructValueBuilder _inputValue = new StructValueBuilder(OAuthClientDefinitions.setNewClientSecretViaClientRotationUsingPOSTInput.Value, this.converter);
@@ -272,7 +267,7 @@ namespace evteto.api {
             _inputValue.AddStructField("authorization", authorization);
             // Rotation declares the same four errors as secret deletion and no NotFound. A client
             // that does not exist is therefore not reported through a NotFound error on this path.
-            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "set_new_client_secret_via_client_rotation_using_POST"), _inputValue, OAuthClientDefinitions.setNewClientSecretViaClientRotationUsingPOSTInput.Value, OAuthClientDefinitions.setNewClientSecretViaClientRotationUsingPOSTOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.internalServerError.Value)) }, _invocationConfig, _progress );
+            base.InvokeMethod<object>(new vmware.vapi.core.MethodIdentifier(interfaceId, "set_new_client_secret_via_client_rotation_using_POST"), _inputValue, OAuthClientDefinitions.setNewClientSecretViaClientRotationUsingPOSTInput.Value, OAuthClientDefinitions.setNewClientSecretViaClientRotationUsingPOSTOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value)) }, _invocationConfig, _progress );
         }
 
         /// <summary>
@@ -342,7 +337,7 @@ namespace evteto.api {
         /// <param name="_invocationConfig">
         /// Invocation Configuration
         /// </param>
-        public Task SetNewClientSecretViaClientRotationUsingPOSTAsync(string clientId, ClientSecretRotationRequest clientSecretRotationRequest, string authorization, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task SetNewClientSecretViaClientRotationUsingPOSTAsync(string clientId, ClientSecretRotationRequest clientSecretRotationRequest, string authorization, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
 
 
             // The async path builds the same input as the synchronous rotation call. Field names
@@ -356,7 +351,7 @@ namespace evteto.api {
             // The operation name string must match the one in the synchronous variant and the
             // service's operation name. A mismatch sends the call to an operation that does not
             // exist.
-            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "set_new_client_secret_via_client_rotation_using_POST"), _inputValue, OAuthClientDefinitions.setNewClientSecretViaClientRotationUsingPOSTInput.Value, OAuthClientDefinitions.setNewClientSecretViaClientRotationUsingPOSTOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.internalServerError.Value)) }, _invocationConfig, _progress );
+            return base.InvokeMethodAsync<object>(new vmware.vapi.core.MethodIdentifier(interfaceId, "set_new_client_secret_via_client_rotation_using_POST"), _inputValue, OAuthClientDefinitions.setNewClientSecretViaClientRotationUsingPOSTInput.Value, OAuthClientDefinitions.setNewClientSecretViaClientRotationUsingPOSTOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value)) }, _invocationConfig, _progress );
         }
         /// <summary>
         /// Updates the roles for the OAuth client for the organization
@@ -433,7 +428,7 @@ namespace evteto.api {
         /// <param name="_invocationConfig">
         /// Invocation Configuration
         /// </param>
-        public void UpdateClientRolesOnOrganizationUsingPATCH(string clientId, string orgId, UpdateMemberRolesRequest request, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public void UpdateClientRolesOnOrganizationUsingPATCH(string clientId, string orgId, UpdateMemberRolesRequest request, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
 
 
             StructValueBuilder _inputValue = new StructValueBuilder(OAuthClientDefinitions.updateClientRolesOnOrganizationUsingPATCHInput.Value, this.converter);
@@ -447,7 +442,7 @@ namespace evteto.api {
             // Role update is the only call here that also declares NotFound, on top of the four
             // errors shared by every method. A missing resource therefore comes back as that typed
             // error rather than an unlisted one.
-            base.InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update_client_roles_on_organization_using_PATCH"), _inputValue, OAuthClientDefinitions.updateClientRolesOnOrganizationUsingPATCHInput.Value, OAuthClientDefinitions.updateClientRolesOnOrganizationUsingPATCHOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.internalServerError.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) }, _invocationConfig, _progress );
+            base.InvokeMethod<object>(new vmware.vapi.core.MethodIdentifier(interfaceId, "update_client_roles_on_organization_using_PATCH"), _inputValue, OAuthClientDefinitions.updateClientRolesOnOrganizationUsingPATCHInput.Value, OAuthClientDefinitions.updateClientRolesOnOrganizationUsingPATCHOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.notFound.Value)) }, _invocationConfig, _progress );
         }
 
         /// <summary>
@@ -525,7 +520,7 @@ namespace evteto.api {
         /// <param name="_invocationConfig">
         /// Invocation Configuration
         /// </param>
-        public Task UpdateClientRolesOnOrganizationUsingPATCHAsync(string clientId, string orgId, UpdateMemberRolesRequest request, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public Task UpdateClientRolesOnOrganizationUsingPATCHAsync(string clientId, string orgId, UpdateMemberRolesRequest request, Action<vmware.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
 
 
             // The async path builds the same input as the synchronous role update, including the
@@ -537,7 +532,7 @@ namespace evteto.api {
             // The operation name string must match the one in the synchronous variant and the
             // service's operation name. A mismatch sends the call to an operation that does not
             // exist.
-            return base.InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update_client_roles_on_organization_using_PATCH"), _inputValue, OAuthClientDefinitions.updateClientRolesOnOrganizationUsingPATCHInput.Value, OAuthClientDefinitions.updateClientRolesOnOrganizationUsingPATCHOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.internalServerError.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) }, _invocationConfig, _progress );
+            return base.InvokeMethodAsync<object>(new vmware.vapi.core.MethodIdentifier(interfaceId, "update_client_roles_on_organization_using_PATCH"), _inputValue, OAuthClientDefinitions.updateClientRolesOnOrganizationUsingPATCHInput.Value, OAuthClientDefinitions.updateClientRolesOnOrganizationUsingPATCHOutput.Value, new List<IType>() { (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthenticated.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.invalidRequest.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.unauthorized.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.internalServerError.Value)), (IType)new TypeReferenceImpl(new Lazy<IType>(() => vmware.vapi.std.errors.StructDefinitions.notFound.Value)) }, _invocationConfig, _progress );
         }
     }
 }

@@ -1,24 +1,16 @@
 #pragma warning disable 1591
 
-#if NETSTANDARD
 using System;
 using System.Threading.Tasks;
 using vmware.vapi;
-using vmware.vapi.Newtonsoft.Json.Linq;
 using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structs;
 using vmware.vapi.bindings.type;
 using vmware.vapi.core;
 using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.lib.connect;
 using vmware.vapi.protocol.client;
-using vmware.vapi.protocol.client.rpc;
 using vmware.vapi.std.errors;
 
-using com.vmware.vapi.std;
+using vmware.vapi.std;
 namespace evteto.api
 {
     public interface OpenIDConnectOIDCEndpoints : vmware.vapi.bindings.IService
@@ -38,4 +30,3 @@ namespace evteto.api
 }
 
 #pragma warning restore 1591
-#endif

@@ -1,15 +1,9 @@
 namespace evteto.api {
     using evteto.model;
-    using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.type;
-    using evteto.vapi.core;
-    using evteto.vapi.data;
-    using evteto.vapi.data.serializers.cleanjson;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.load;
-    using evteto.vapi.lib.log;
+    using vmware.vapi.bindings;
+    using vmware.vapi.bindings.type;
+    using vmware.vapi.core;
+    using vmware.vapi.data;
     using System;
     using System.Collections.Generic;
 
@@ -22,7 +16,7 @@ namespace evteto.api {
             Dictionary<string, IType> _fieldNameMap = new Dictionary<string, IType>();
             // The authorization field is optional, so the user-info input may leave it unset. When
             // it is set, the static constructor maps it to a request header.
-            _fieldNameMap.Add("authorization", new OptionalType(new evteto.vapi.bindings.type.StringType()));
+            _fieldNameMap.Add("authorization", new OptionalType(new vmware.vapi.bindings.type.StringType()));
             // No constraint validators apply to this input.
             List<ConstraintValidator> validators = null;
             return new StructType("operation-input", _fieldNameMap, typeof(StructValue), validators);
@@ -33,7 +27,7 @@ namespace evteto.api {
         /// Loading this class does not build the model's struct definitions.
         /// </summary>
         public static Lazy<IType> getOidcUserInfoUsingGETOutput = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.model.StructDefinitions.oidcUserInfoDto.Value)));
-        public static evteto.vapi.inner.bindings.OperationDef getOidcUserInfoUsingGETDef;
+        public static vmware.vapi.inner.bindings.OperationDef getOidcUserInfoUsingGETDef;
         
         public static Lazy<StructType> getOpenIdDiscoveryEndpointUsingGETInput = new Lazy<StructType>(() => {
             // Discovery takes no input fields. The OpenID Connect discovery document is fetched
@@ -44,23 +38,23 @@ namespace evteto.api {
         });
         
         public static Lazy<IType> getOpenIdDiscoveryEndpointUsingGETOutput = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.model.StructDefinitions.cspOpenIdConfigurationDto.Value)));
-        public static evteto.vapi.inner.bindings.OperationDef getOpenIdDiscoveryEndpointUsingGETDef;
-        public static readonly System.Collections.Generic.List<evteto.vapi.inner.bindings.OperationDef> __operationDefs;
+        public static vmware.vapi.inner.bindings.OperationDef getOpenIdDiscoveryEndpointUsingGETDef;
+        public static readonly System.Collections.Generic.List<vmware.vapi.inner.bindings.OperationDef> __operationDefs;
         
         /// <summary>
         /// Each operation name is bound to its path, HTTP method, and request and response content
         /// types. The names must match the operation names the stub for this service uses.
         /// </summary>
         static OpenIDConnectOIDCEndpointsDefinitions() {
-            getOidcUserInfoUsingGETDef = new evteto.vapi.inner.bindings.OperationDef("get_oidc_user_info_using_GET", "/csp/gateway/am/api/userinfo", "GET", "application/json", "application/json");
+            getOidcUserInfoUsingGETDef = new vmware.vapi.inner.bindings.OperationDef("get_oidc_user_info_using_GET", "/csp/gateway/am/api/userinfo", "GET", "application/json", "application/json");
             // The "authorization" input field is sent as the request header of the same name
             // rather than in a body. Without this registration the token would not reach the
             // user-info endpoint as a header.
             getOidcUserInfoUsingGETDef.RegisterRequestHeader("authorization", "authorization");
-            getOpenIdDiscoveryEndpointUsingGETDef = new evteto.vapi.inner.bindings.OperationDef("get_open_id_discovery_endpoint_using_GET", "/csp/gateway/am/api/.well-known/openid-configuration", "GET", "application/json", "application/json");
+            getOpenIdDiscoveryEndpointUsingGETDef = new vmware.vapi.inner.bindings.OperationDef("get_open_id_discovery_endpoint_using_GET", "/csp/gateway/am/api/.well-known/openid-configuration", "GET", "application/json", "application/json");
             // This list collects every operation def of this service. An operation added above
             // must also be listed here.
-            __operationDefs = new System.Collections.Generic.List<evteto.vapi.inner.bindings.OperationDef>() {
+            __operationDefs = new System.Collections.Generic.List<vmware.vapi.inner.bindings.OperationDef>() {
                     getOidcUserInfoUsingGETDef, 
                     getOpenIdDiscoveryEndpointUsingGETDef};
         }

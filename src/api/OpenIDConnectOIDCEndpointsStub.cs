@@ -41,16 +41,16 @@ namespace evteto.api {
         /// <return>
         /// com.vmware.model.OidcUserInfoDto
         /// </return>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+        /// <exception cref="vmware.vapi.std.errors.Unauthenticated">
         /// Unauthenticated
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InvalidRequest">
+        /// <exception cref="vmware.vapi.std.errors.InvalidRequest">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+        /// <exception cref="vmware.vapi.std.errors.Unauthorized">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+        /// <exception cref="vmware.vapi.std.errors.InternalServerError">
         /// Internal Server Error
         /// </exception>
         public evteto.model.OidcUserInfoDto GetOidcUserInfoUsingGET(string authorization) {
@@ -75,16 +75,16 @@ namespace evteto.api {
         /// <return>
         /// com.vmware.model.OidcUserInfoDto
         /// </return>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+        /// <exception cref="vmware.vapi.std.errors.Unauthenticated">
         /// Unauthenticated
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InvalidRequest">
+        /// <exception cref="vmware.vapi.std.errors.InvalidRequest">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+        /// <exception cref="vmware.vapi.std.errors.Unauthorized">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+        /// <exception cref="vmware.vapi.std.errors.InternalServerError">
         /// Internal Server Error
         /// </exception>
         public evteto.model.OidcUserInfoDto GetOidcUserInfoUsingGET(string authorization, System.Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -129,16 +129,16 @@ namespace evteto.api {
         /// <return>
         /// Task<com.vmware.model.OidcUserInfoDto>
         /// </return>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+        /// <exception cref="vmware.vapi.std.errors.Unauthenticated">
         /// Unauthenticated
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InvalidRequest">
+        /// <exception cref="vmware.vapi.std.errors.InvalidRequest">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+        /// <exception cref="vmware.vapi.std.errors.Unauthorized">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+        /// <exception cref="vmware.vapi.std.errors.InternalServerError">
         /// Internal Server Error
         /// </exception>
         /// <exception cref="System.AggregateException">
@@ -165,16 +165,16 @@ namespace evteto.api {
         /// <return>
         /// com.vmware.model.OidcUserInfoDto
         /// </return>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+        /// <exception cref="vmware.vapi.std.errors.Unauthenticated">
         /// Unauthenticated
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InvalidRequest">
+        /// <exception cref="vmware.vapi.std.errors.InvalidRequest">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+        /// <exception cref="vmware.vapi.std.errors.Unauthorized">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+        /// <exception cref="vmware.vapi.std.errors.InternalServerError">
         /// Internal Server Error
         /// </exception>
         /// <exception cref="System.AggregateException">
@@ -214,13 +214,13 @@ namespace evteto.api {
         /// <return>
         /// com.vmware.model.CspOpenIdConfigurationDto
         /// </return>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+        /// <exception cref="vmware.vapi.std.errors.Unauthenticated">
         /// Unauthenticated
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+        /// <exception cref="vmware.vapi.std.errors.Unauthorized">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+        /// <exception cref="vmware.vapi.std.errors.InternalServerError">
         /// Internal Server Error
         /// </exception>
         public evteto.model.CspOpenIdConfigurationDto GetOpenIdDiscoveryEndpointUsingGET() {
@@ -240,13 +240,13 @@ namespace evteto.api {
         /// <return>
         /// com.vmware.model.CspOpenIdConfigurationDto
         /// </return>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+        /// <exception cref="vmware.vapi.std.errors.Unauthenticated">
         /// Unauthenticated
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+        /// <exception cref="vmware.vapi.std.errors.Unauthorized">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+        /// <exception cref="vmware.vapi.std.errors.InternalServerError">
         /// Internal Server Error
         /// </exception>
         public evteto.model.CspOpenIdConfigurationDto GetOpenIdDiscoveryEndpointUsingGET(System.Action<vmware.vapi.std.Progress> _progress, vmware.vapi.bindings.client.InvocationConfig _invocationConfig) {
@@ -280,13 +280,13 @@ namespace evteto.api {
         /// <return>
         /// Task<com.vmware.model.CspOpenIdConfigurationDto>
         /// </return>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+        /// <exception cref="vmware.vapi.std.errors.Unauthenticated">
         /// Unauthenticated
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+        /// <exception cref="vmware.vapi.std.errors.Unauthorized">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+        /// <exception cref="vmware.vapi.std.errors.InternalServerError">
         /// Internal Server Error
         /// </exception>
         /// <exception cref="System.AggregateException">
@@ -308,13 +308,13 @@ namespace evteto.api {
         /// <return>
         /// com.vmware.model.CspOpenIdConfigurationDto
         /// </return>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthenticated">
+        /// <exception cref="vmware.vapi.std.errors.Unauthenticated">
         /// Unauthenticated
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.Unauthorized">
+        /// <exception cref="vmware.vapi.std.errors.Unauthorized">
         /// Unauthorized
         /// </exception>
-        /// <exception cref="com.vmware.vapi.std.errors.InternalServerError">
+        /// <exception cref="vmware.vapi.std.errors.InternalServerError">
         /// Internal Server Error
         /// </exception>
         /// <exception cref="System.AggregateException">

@@ -2,9 +2,7 @@ namespace evteto.api {
     using vmware.vapi.data;
     using vmware.vapi.bindings;
     using vmware.vapi.bindings.type;
-    using vmware.vapi.bindings.error;
     using vmware.vapi.core;
-    using vmware.vapi.bindings.server;
     using vmware.vapi.inner.bindings;
     using System;
     using System.Collections.Generic;

@@ -5,12 +5,8 @@
 namespace evteto.api {
   using System;
   using System.Threading.Tasks;
-  using evteto.vapi.bindings;
-  using evteto.vapi.bindings.data;
-  using evteto.vapi.bindings.data.serializers;
-  using evteto.vapi.bindings.error;
-  using evteto.vapi.bindings.stub;
-  using evteto.vapi.bindings.client;
+  using vmware.vapi.bindings;
+  using vmware.vapi.bindings.client;
 
  
   #region Service Interface
@@ -20,7 +16,7 @@ namespace evteto.api {
   /// blocking, blocking with a progress callback and invocation settings, and the async versions of
   /// both. Keep all four in step when changing a signature.
   /// </summary>
-  public interface OrganizationGroups : evteto.vapi.bindings.IService {
+  public interface OrganizationGroups : vmware.vapi.bindings.IService {
     
     
     /// <summary>
@@ -36,15 +32,15 @@ namespace evteto.api {
     /// </summary>
     evteto.model.PartialSuccessResponseOfstring AddUsersToCustomGroupInOrgUsingPOST(
         string orgId, string groupId, evteto.model.AddUsersToCustomGroupRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PartialSuccessResponseOfstring> AddUsersToCustomGroupInOrgUsingPOSTAsync(
         string orgId, string groupId, evteto.model.AddUsersToCustomGroupRequest request);
     Task<evteto.model.PartialSuccessResponseOfstring> AddUsersToCustomGroupInOrgUsingPOSTAsync(
         string orgId, string groupId, evteto.model.AddUsersToCustomGroupRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -55,15 +51,15 @@ namespace evteto.api {
         string orgId, evteto.model.CreateCustomGroupRequest request);
     evteto.model.IdDto CreateCustomGroupUsingPOST(
         string orgId, evteto.model.CreateCustomGroupRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.IdDto> CreateCustomGroupUsingPOSTAsync(
         string orgId, evteto.model.CreateCustomGroupRequest request);
     Task<evteto.model.IdDto> CreateCustomGroupUsingPOSTAsync(
         string orgId, evteto.model.CreateCustomGroupRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -73,15 +69,15 @@ namespace evteto.api {
         string orgId, string groupId);
     evteto.model.ExpandedGroupDto GetGroupInOrganizationUsingGET(
         string orgId, string groupId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.ExpandedGroupDto> GetGroupInOrganizationUsingGETAsync(
         string orgId, string groupId);
     Task<evteto.model.ExpandedGroupDto> GetGroupInOrganizationUsingGETAsync(
         string orgId, string groupId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -92,15 +88,15 @@ namespace evteto.api {
         string groupId, string orgId);
     evteto.model.RolesDto GetGroupRolesOnOrganizationUsingGET(
         string groupId, string orgId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.RolesDto> GetGroupRolesOnOrganizationUsingGETAsync(
         string groupId, string orgId);
     Task<evteto.model.RolesDto> GetGroupRolesOnOrganizationUsingGETAsync(
         string groupId, string orgId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -112,15 +108,15 @@ namespace evteto.api {
         string orgId, evteto.model.SearchGroupsByRolesRequest request);
     evteto.model.PagedPostResponseOfExpandedGroupDto GetGroupsWithinOrgUsingPOST(
         string orgId, evteto.model.SearchGroupsByRolesRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PagedPostResponseOfExpandedGroupDto> GetGroupsWithinOrgUsingPOSTAsync(
         string orgId, evteto.model.SearchGroupsByRolesRequest request);
     Task<evteto.model.PagedPostResponseOfExpandedGroupDto> GetGroupsWithinOrgUsingPOSTAsync(
         string orgId, evteto.model.SearchGroupsByRolesRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -133,8 +129,8 @@ namespace evteto.api {
     evteto.model.PagedResponseOfGroupDto GetNestedEnterpriseGroupsFromCustomGroupUsingGET(
         string orgId, string groupId,
         long? pageStart, long? pageLimit, string searchTerm,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PagedResponseOfGroupDto> GetNestedEnterpriseGroupsFromCustomGroupUsingGETAsync(
         string orgId, string groupId,
@@ -142,8 +138,8 @@ namespace evteto.api {
     Task<evteto.model.PagedResponseOfGroupDto> GetNestedEnterpriseGroupsFromCustomGroupUsingGETAsync(
         string orgId, string groupId,
         long? pageStart, long? pageLimit, string searchTerm,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -156,8 +152,8 @@ namespace evteto.api {
     evteto.model.PagedResponseOfExpandedGroupDto GetOrganizationGroupsUsingGET(
         string orgId,
         long? pageStart, long? pageLimit,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PagedResponseOfExpandedGroupDto> GetOrganizationGroupsUsingGETAsync(
         string orgId,
@@ -165,8 +161,8 @@ namespace evteto.api {
     Task<evteto.model.PagedResponseOfExpandedGroupDto> GetOrganizationGroupsUsingGETAsync(
         string orgId,
         long? pageStart, long? pageLimit,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -182,8 +178,8 @@ namespace evteto.api {
         string orgId, string groupId,
         long? pageStart, long? pageLimit, string firstName, string lastName, string email,
             bool? onlyDirectUsers,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PagedResponseOfBaseUserDto> GetUsersInGroupWithinOrgUsingGETAsync(
         string orgId, string groupId,
@@ -193,8 +189,8 @@ namespace evteto.api {
         string orgId, string groupId,
         long? pageStart, long? pageLimit, string firstName, string lastName, string email,
             bool? onlyDirectUsers,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -205,15 +201,15 @@ namespace evteto.api {
         string orgId, evteto.model.RemoveGroupsFromOrgRequest request);
     evteto.model.RemoveGroupsFromOrganizationResponseOfstring RemoveGroupsFromOrganizationUsingDELETE(
         string orgId, evteto.model.RemoveGroupsFromOrgRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.RemoveGroupsFromOrganizationResponseOfstring> RemoveGroupsFromOrganizationUsingDELETEAsync(
         string orgId, evteto.model.RemoveGroupsFromOrgRequest request);
     Task<evteto.model.RemoveGroupsFromOrganizationResponseOfstring> RemoveGroupsFromOrganizationUsingDELETEAsync(
         string orgId, evteto.model.RemoveGroupsFromOrgRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -224,15 +220,15 @@ namespace evteto.api {
         string orgId, string groupId, evteto.model.RemoveUsersFromCustomGroupRequest request);
     evteto.model.PartialSuccessResponseOfstring RemoveUsersFromCustomGroupInOrgUsingDELETE(
         string orgId, string groupId, evteto.model.RemoveUsersFromCustomGroupRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PartialSuccessResponseOfstring> RemoveUsersFromCustomGroupInOrgUsingDELETEAsync(
         string orgId, string groupId, evteto.model.RemoveUsersFromCustomGroupRequest request);
     Task<evteto.model.PartialSuccessResponseOfstring> RemoveUsersFromCustomGroupInOrgUsingDELETEAsync(
         string orgId, string groupId, evteto.model.RemoveUsersFromCustomGroupRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -242,15 +238,15 @@ namespace evteto.api {
         string orgId, string groupId, evteto.model.UpdateCustomGroupRequest request);
     void UpdateGroupDetailsUsingPATCH(
         string orgId, string groupId, evteto.model.UpdateCustomGroupRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task UpdateGroupDetailsUsingPATCHAsync(
         string orgId, string groupId, evteto.model.UpdateCustomGroupRequest request);
     Task UpdateGroupDetailsUsingPATCHAsync(
         string orgId, string groupId, evteto.model.UpdateCustomGroupRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -261,15 +257,15 @@ namespace evteto.api {
         string groupId, string orgId, evteto.model.UpdateGroupRolesRequest request);
     void UpdateGroupRolesOnOrganizationUsingPATCH(
         string groupId, string orgId, evteto.model.UpdateGroupRolesRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task UpdateGroupRolesOnOrganizationUsingPATCHAsync(
         string groupId, string orgId, evteto.model.UpdateGroupRolesRequest request);
     Task UpdateGroupRolesOnOrganizationUsingPATCHAsync(
         string groupId, string orgId, evteto.model.UpdateGroupRolesRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
   }

@@ -1,13 +1,8 @@
 using System.Collections.Generic;
 using vmware.vapi.bindings;
 using vmware.vapi.bindings.type;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.validator;
 using vmware.vapi.core;
 using vmware.vapi.data;
-using vmware.vapi.runtime;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.stdlib.client.security;
 
 namespace evteto.api {
 /// <summary>

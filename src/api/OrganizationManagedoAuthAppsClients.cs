@@ -5,12 +5,8 @@
 namespace evteto.api {
   using System;
   using System.Threading.Tasks;
-  using evteto.vapi.bindings;
-  using evteto.vapi.bindings.data;
-  using evteto.vapi.bindings.data.serializers;
-  using evteto.vapi.bindings.error;
-  using evteto.vapi.bindings.stub;
-  using evteto.vapi.bindings.client;
+  using vmware.vapi.bindings;
+  using vmware.vapi.bindings.client;
 
  
   #region Service Interface
@@ -20,7 +16,7 @@ namespace evteto.api {
   /// call comes in blocking and async forms, each optionally with progress reporting and invocation
   /// settings.
   /// </summary>
-  public interface OrganizationManagedoAuthAppsClients : evteto.vapi.bindings.IService {
+  public interface OrganizationManagedoAuthAppsClients : vmware.vapi.bindings.IService {
     
     
     /// <summary>
@@ -31,15 +27,15 @@ namespace evteto.api {
         string orgId, evteto.model.OrgoAuthAppRequest request);
     evteto.model.ClientIdAndSecretResponse CreateOrgoAuthAppUsingPOST(
         string orgId, evteto.model.OrgoAuthAppRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.ClientIdAndSecretResponse> CreateOrgoAuthAppUsingPOSTAsync(
         string orgId, evteto.model.OrgoAuthAppRequest request);
     Task<evteto.model.ClientIdAndSecretResponse> CreateOrgoAuthAppUsingPOSTAsync(
         string orgId, evteto.model.OrgoAuthAppRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -51,15 +47,15 @@ namespace evteto.api {
         string orgId, string oauthAppId);
     void DeleteOldClientSecretViaOwnerClientRotationUsingDELETE(
         string orgId, string oauthAppId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task DeleteOldClientSecretViaOwnerClientRotationUsingDELETEAsync(
         string orgId, string oauthAppId);
     Task DeleteOldClientSecretViaOwnerClientRotationUsingDELETEAsync(
         string orgId, string oauthAppId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -70,15 +66,15 @@ namespace evteto.api {
         string orgId, evteto.model.DeleteClientsRequest request);
     evteto.model.PartialSuccessResponseOfstring DeleteOrgoAuthAppsUsingDELETE(
         string orgId, evteto.model.DeleteClientsRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PartialSuccessResponseOfstring> DeleteOrgoAuthAppsUsingDELETEAsync(
         string orgId, evteto.model.DeleteClientsRequest request);
     Task<evteto.model.PartialSuccessResponseOfstring> DeleteOrgoAuthAppsUsingDELETEAsync(
         string orgId, evteto.model.DeleteClientsRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -91,8 +87,8 @@ namespace evteto.api {
     evteto.model.PagedResponseOfOrgoAuthAppResponse GetAllOrgoAuthAppsUsingGET(
         string orgId,
         long? pageStart, long? pageLimit, string searchTerm,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PagedResponseOfOrgoAuthAppResponse> GetAllOrgoAuthAppsUsingGETAsync(
         string orgId,
@@ -100,8 +96,8 @@ namespace evteto.api {
     Task<evteto.model.PagedResponseOfOrgoAuthAppResponse> GetAllOrgoAuthAppsUsingGETAsync(
         string orgId,
         long? pageStart, long? pageLimit, string searchTerm,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -111,15 +107,15 @@ namespace evteto.api {
         string orgId, string oauthAppId);
     evteto.model.OrgoAuthAppResponse GetOrgoAuthAppUsingGET(
         string orgId, string oauthAppId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.OrgoAuthAppResponse> GetOrgoAuthAppUsingGETAsync(
         string orgId, string oauthAppId);
     Task<evteto.model.OrgoAuthAppResponse> GetOrgoAuthAppUsingGETAsync(
         string orgId, string oauthAppId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -133,8 +129,8 @@ namespace evteto.api {
     void SetNewClientSecretViaOwnerClientRotationUsingPOST(
         string orgId, string oauthAppId,
         evteto.model.ClientSecretOwnerRotationRequest clientSecretOwnerRotationRequest,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task SetNewClientSecretViaOwnerClientRotationUsingPOSTAsync(
         string orgId, string oauthAppId,
@@ -142,8 +138,8 @@ namespace evteto.api {
     Task SetNewClientSecretViaOwnerClientRotationUsingPOSTAsync(
         string orgId, string oauthAppId,
         evteto.model.ClientSecretOwnerRotationRequest clientSecretOwnerRotationRequest,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -155,15 +151,15 @@ namespace evteto.api {
         string orgId, string oauthAppId);
     evteto.model.ClientIdAndSecretResponse UpdateOrgoAuthAppSecretUsingPUT(
         string orgId, string oauthAppId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.ClientIdAndSecretResponse> UpdateOrgoAuthAppSecretUsingPUTAsync(
         string orgId, string oauthAppId);
     Task<evteto.model.ClientIdAndSecretResponse> UpdateOrgoAuthAppSecretUsingPUTAsync(
         string orgId, string oauthAppId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -173,15 +169,15 @@ namespace evteto.api {
         string orgId, string oauthAppId, evteto.model.OrgoAuthAppUpdateRequest request);
     evteto.model.OrgoAuthAppResponse UpdateOrgoAuthAppUsingPATCH(
         string orgId, string oauthAppId, evteto.model.OrgoAuthAppUpdateRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.OrgoAuthAppResponse> UpdateOrgoAuthAppUsingPATCHAsync(
         string orgId, string oauthAppId, evteto.model.OrgoAuthAppUpdateRequest request);
     Task<evteto.model.OrgoAuthAppResponse> UpdateOrgoAuthAppUsingPATCHAsync(
         string orgId, string oauthAppId, evteto.model.OrgoAuthAppUpdateRequest request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
   }

@@ -5,12 +5,8 @@
 namespace evteto.api {
   using System;
   using System.Threading.Tasks;
-  using evteto.vapi.bindings;
-  using evteto.vapi.bindings.data;
-  using evteto.vapi.bindings.data.serializers;
-  using evteto.vapi.bindings.error;
-  using evteto.vapi.bindings.stub;
-  using evteto.vapi.bindings.client;
+  using vmware.vapi.bindings;
+  using vmware.vapi.bindings.client;
 
  
   #region Service Interface
@@ -19,7 +15,7 @@ namespace evteto.api {
   /// Client contract for v2 organization calls covering users. Despite the similar name, it is a
   /// separate interface from OrganizationsV2.
   /// </summary>
-  public interface OrganizationV2 : evteto.vapi.bindings.IService {
+  public interface OrganizationV2 : vmware.vapi.bindings.IService {
     
     
     /// <summary>
@@ -32,8 +28,8 @@ namespace evteto.api {
     evteto.model.PagedResponseOfExpandedTypedUserDto GetPaginatedOrgUsersInfoUsingGET(
         string orgId, string serviceDefinitionId,
         long? pageStart, long? pageLimit, string expandProfile,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PagedResponseOfExpandedTypedUserDto> GetPaginatedOrgUsersInfoUsingGETAsync(
         string orgId, string serviceDefinitionId,
@@ -41,8 +37,8 @@ namespace evteto.api {
     Task<evteto.model.PagedResponseOfExpandedTypedUserDto> GetPaginatedOrgUsersInfoUsingGETAsync(
         string orgId, string serviceDefinitionId,
         long? pageStart, long? pageLimit, string expandProfile,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -53,15 +49,15 @@ namespace evteto.api {
         string orgId, evteto.model.RemoveUsersFromOrganizationRequestV2 request);
     evteto.model.PartialSuccessResponseOfstring RemoveUsersFromOrgUsingDELETE(
         string orgId, evteto.model.RemoveUsersFromOrganizationRequestV2 request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PartialSuccessResponseOfstring> RemoveUsersFromOrgUsingDELETEAsync(
         string orgId, evteto.model.RemoveUsersFromOrganizationRequestV2 request);
     Task<evteto.model.PartialSuccessResponseOfstring> RemoveUsersFromOrgUsingDELETEAsync(
         string orgId, evteto.model.RemoveUsersFromOrganizationRequestV2 request,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
   }

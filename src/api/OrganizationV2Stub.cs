@@ -68,7 +68,7 @@ namespace evteto.api {
          *
          * The method returns with successful completion if the operation completes
          * successfully.
-         * The method throws an Exception implementing the <code>com.vmware.vapi.std.ErrorValue</code>
+         * The method throws an Exception implementing the <code>vmware.vapi.std.ErrorValue</code>
          * if there are any errors reported by the server.
          * The method throws <code>vmware.vapi.bindings.error.VapiRuntimeException</code> or one of its subclasses
          * if there are any errors during the remote method invocation.
@@ -118,7 +118,7 @@ namespace evteto.api {
          *
          * The method returns with successful completion if the operation completes
          * successfully.
-         * The method throws an Exception implementing the <code>com.vmware.vapi.std.ErrorValue</code>
+         * The method throws an Exception implementing the <code>vmware.vapi.std.ErrorValue</code>
          * if there are any errors reported by the server.
          * The method throws <code>vmware.vapi.bindings.error.VapiRuntimeException</code> or one of its subclasses
          * if there are any errors during the remote method invocation.
@@ -335,7 +335,7 @@ namespace evteto.api {
          *
          * The method returns with successful completion if the operation completes
          * successfully.
-         * The method throws an Exception implementing the <code>com.vmware.vapi.std.ErrorValue</code>
+         * The method throws an Exception implementing the <code>vmware.vapi.std.ErrorValue</code>
          * if there are any errors reported by the server.
          * The method throws <code>vmware.vapi.bindings.error.VapiRuntimeException</code> or one of its subclasses
          * if there are any errors during the remote method invocation.
@@ -378,7 +378,7 @@ namespace evteto.api {
          *
          * The method returns with successful completion if the operation completes
          * successfully.
-         * The method throws an Exception implementing the <code>com.vmware.vapi.std.ErrorValue</code>
+         * The method throws an Exception implementing the <code>vmware.vapi.std.ErrorValue</code>
          * if there are any errors reported by the server.
          * The method throws <code>vmware.vapi.bindings.error.VapiRuntimeException</code> or one of its subclasses
          * if there are any errors during the remote method invocation.

@@ -5,12 +5,8 @@
 namespace evteto.api {
   using System;
   using System.Threading.Tasks;
-  using evteto.vapi.bindings;
-  using evteto.vapi.bindings.data;
-  using evteto.vapi.bindings.data.serializers;
-  using evteto.vapi.bindings.error;
-  using evteto.vapi.bindings.stub;
-  using evteto.vapi.bindings.client;
+  using vmware.vapi.bindings;
+  using vmware.vapi.bindings.client;
 
  
   #region Service Interface
@@ -19,7 +15,7 @@ namespace evteto.api {
   /// Client contract for v2 organization service listings. It is separate from OrganizationV2 even
   /// though both belong to the same package.
   /// </summary>
-  public interface OrganizationsV2 : evteto.vapi.bindings.IService {
+  public interface OrganizationsV2 : vmware.vapi.bindings.IService {
     
     
     /// <summary>
@@ -32,8 +28,8 @@ namespace evteto.api {
     evteto.model.PagedResponseOfOrgServicesDto GetOrgServicesV2UsingGET(
         string orgId,
         bool? includeSubOrgServices, string serviceDefinitionId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.PagedResponseOfOrgServicesDto> GetOrgServicesV2UsingGETAsync(
         string orgId,
@@ -41,8 +37,8 @@ namespace evteto.api {
     Task<evteto.model.PagedResponseOfOrgServicesDto> GetOrgServicesV2UsingGETAsync(
         string orgId,
         bool? includeSubOrgServices, string serviceDefinitionId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
   }

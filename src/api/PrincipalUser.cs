@@ -6,12 +6,8 @@ namespace evteto.api {
   using System;
   using System.Threading.Tasks;
   using System.Collections.Generic;
-  using evteto.vapi.bindings;
-  using evteto.vapi.bindings.data;
-  using evteto.vapi.bindings.data.serializers;
-  using evteto.vapi.bindings.error;
-  using evteto.vapi.bindings.stub;
-  using evteto.vapi.bindings.client;
+  using vmware.vapi.bindings;
+  using vmware.vapi.bindings.client;
 
  
   #region Service Interface
@@ -20,7 +16,7 @@ namespace evteto.api {
   /// Client contract for the signed-in user: the default organization, profile, groups and roles.
   /// The user is never passed as an argument.
   /// </summary>
-  public interface PrincipalUser : evteto.vapi.bindings.IService {
+  public interface PrincipalUser : vmware.vapi.bindings.IService {
     
     
     /// <summary>
@@ -28,13 +24,13 @@ namespace evteto.api {
     /// </summary>
     evteto.model.RefLinkDto GetDefaultOrgUsingGET();
     evteto.model.RefLinkDto GetDefaultOrgUsingGET(
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.RefLinkDto> GetDefaultOrgUsingGETAsync();
     Task<evteto.model.RefLinkDto> GetDefaultOrgUsingGETAsync(
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -44,15 +40,15 @@ namespace evteto.api {
         string orgId);
     evteto.model.UserGroupsResponse GetLoggedInUserGroupsOnOrgUsingGET(
         string orgId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.UserGroupsResponse> GetLoggedInUserGroupsOnOrgUsingGETAsync(
         string orgId);
     Task<evteto.model.UserGroupsResponse> GetLoggedInUserGroupsOnOrgUsingGETAsync(
         string orgId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -62,15 +58,15 @@ namespace evteto.api {
         string orgId);
     evteto.model.UserInfoDto GetLoggedInUserInfoUsingGET(
         string orgId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.UserInfoDto> GetLoggedInUserInfoUsingGETAsync(
         string orgId);
     Task<evteto.model.UserInfoDto> GetLoggedInUserInfoUsingGETAsync(
         string orgId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -81,15 +77,15 @@ namespace evteto.api {
         string orgId);
     List<evteto.model.RoleDto> GetLoggedInUserRolesOnOrgUsingGET(
         string orgId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<List<evteto.model.RoleDto>> GetLoggedInUserRolesOnOrgUsingGETAsync(
         string orgId);
     Task<List<evteto.model.RoleDto>> GetLoggedInUserRolesOnOrgUsingGETAsync(
         string orgId,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -99,15 +95,15 @@ namespace evteto.api {
         string orgId, string serviceDefinitionLink);
     evteto.model.UserServiceRolesResponse GetLoggedInUserServiceRolesOnOrgUsingGET(
         string orgId, string serviceDefinitionLink,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.UserServiceRolesResponse> GetLoggedInUserServiceRolesOnOrgUsingGETAsync(
         string orgId, string serviceDefinitionLink);
     Task<evteto.model.UserServiceRolesResponse> GetLoggedInUserServiceRolesOnOrgUsingGETAsync(
         string orgId, string serviceDefinitionLink,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -118,15 +114,15 @@ namespace evteto.api {
         string expand, bool? includeParent);
     evteto.model.OrganizationsDto GetLoggedinUserOrgsUsingGET(
         string expand, bool? includeParent,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.OrganizationsDto> GetLoggedinUserOrgsUsingGETAsync(
         string expand, bool? includeParent);
     Task<evteto.model.OrganizationsDto> GetLoggedinUserOrgsUsingGETAsync(
         string expand, bool? includeParent,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -136,15 +132,15 @@ namespace evteto.api {
         string expand, string expandProfile);
     evteto.model.UserDto GetLoggedinUserUsingGET(
         string expand, string expandProfile,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.UserDto> GetLoggedinUserUsingGETAsync(
         string expand, string expandProfile);
     Task<evteto.model.UserDto> GetLoggedinUserUsingGETAsync(
         string expand, string expandProfile,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -152,13 +148,13 @@ namespace evteto.api {
     /// </summary>
     evteto.model.UserProfileDto GetPrincipalUserProfileUsingGET();
     evteto.model.UserProfileDto GetPrincipalUserProfileUsingGET(
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.UserProfileDto> GetPrincipalUserProfileUsingGETAsync();
     Task<evteto.model.UserProfileDto> GetPrincipalUserProfileUsingGETAsync(
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
     /// <summary>
@@ -169,15 +165,15 @@ namespace evteto.api {
         evteto.model.RefLinkDto orgRefLink);
     evteto.model.RefLinkDto SetDefaultOrgUsingPOST(
         evteto.model.RefLinkDto orgRefLink,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
     Task<evteto.model.RefLinkDto> SetDefaultOrgUsingPOSTAsync(
         evteto.model.RefLinkDto orgRefLink);
     Task<evteto.model.RefLinkDto> SetDefaultOrgUsingPOSTAsync(
         evteto.model.RefLinkDto orgRefLink,
-        Action<evteto.vapi.std.Progress> _progress,
-        evteto.vapi.bindings.client.InvocationConfig _invocationConfig
+        Action<vmware.vapi.std.Progress> _progress,
+        vmware.vapi.bindings.client.InvocationConfig _invocationConfig
     );
 
   }

@@ -1,6 +1,6 @@
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
-using evteto.vapi.inner.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
+using vmware.vapi.inner.bindings;
 using System;
 using System.Collections.Generic;
 namespace evteto.api
@@ -22,7 +22,7 @@ namespace evteto.api
                 Dictionary<String, IType> fields = new Dictionary<String, IType>();
                 // A null validator list means no checks across fields are made beyond the
                 // per-field types.
-                List<evteto.vapi.data.ConstraintValidator> fieldValidators = null;
+                List<vmware.vapi.data.ConstraintValidator> fieldValidators = null;
                 return new StructType("operation-input", fields, typeof(StructValue), fieldValidators);
             });
         public static System.Lazy<IType> getDefaultOrgUsingGETOutput =
@@ -39,7 +39,7 @@ namespace evteto.api
             {
                 Dictionary<String, IType> fields = new Dictionary<String, IType>();
                 fields.Add("org_id", new StringType());
-                List<evteto.vapi.data.ConstraintValidator> fieldValidators = null;
+                List<vmware.vapi.data.ConstraintValidator> fieldValidators = null;
                 return new StructType("operation-input", fields, typeof(StructValue), fieldValidators);
             });
         public static System.Lazy<IType> getLoggedInUserGroupsOnOrgUsingGETOutput =
@@ -53,7 +53,7 @@ namespace evteto.api
             {
                 Dictionary<String, IType> fields = new Dictionary<String, IType>();
                 fields.Add("org_id", new StringType());
-                List<evteto.vapi.data.ConstraintValidator> fieldValidators = null;
+                List<vmware.vapi.data.ConstraintValidator> fieldValidators = null;
                 return new StructType("operation-input", fields, typeof(StructValue), fieldValidators);
             });
         public static System.Lazy<IType> getLoggedInUserInfoUsingGETOutput =
@@ -67,7 +67,7 @@ namespace evteto.api
             {
                 Dictionary<String, IType> fields = new Dictionary<String, IType>();
                 fields.Add("org_id", new StringType());
-                List<evteto.vapi.data.ConstraintValidator> fieldValidators = null;
+                List<vmware.vapi.data.ConstraintValidator> fieldValidators = null;
                 return new StructType("operation-input", fields, typeof(StructValue), fieldValidators);
             });
         public static System.Lazy<IType> getLoggedInUserRolesOnOrgUsingGETOutput =
@@ -86,7 +86,7 @@ namespace evteto.api
                 // OptionalType lets the caller leave this field unset. "org_id" is not wrapped in
                 // OptionalType, so it is required.
                 fields.Add("service_definition_link", new OptionalType(new StringType()));
-                List<evteto.vapi.data.ConstraintValidator> fieldValidators = null;
+                List<vmware.vapi.data.ConstraintValidator> fieldValidators = null;
                 return new StructType("operation-input", fields, typeof(StructValue), fieldValidators);
             });
         public static System.Lazy<IType> getLoggedInUserServiceRolesOnOrgUsingGETOutput =
@@ -104,7 +104,7 @@ namespace evteto.api
                 fields.Add("expand", new OptionalType(new StringType()));
                 // The type is BooleanType, so a value given here is a boolean and not a string.
                 fields.Add("include_parent", new OptionalType(new BooleanType()));
-                List<evteto.vapi.data.ConstraintValidator> fieldValidators = null;
+                List<vmware.vapi.data.ConstraintValidator> fieldValidators = null;
                 return new StructType("operation-input", fields, typeof(StructValue), fieldValidators);
             });
         public static System.Lazy<IType> getLoggedinUserOrgsUsingGETOutput =
@@ -119,7 +119,7 @@ namespace evteto.api
                 Dictionary<String, IType> fields = new Dictionary<String, IType>();
                 fields.Add("expand", new OptionalType(new StringType()));
                 fields.Add("expand_profile", new OptionalType(new StringType()));
-                List<evteto.vapi.data.ConstraintValidator> fieldValidators = null;
+                List<vmware.vapi.data.ConstraintValidator> fieldValidators = null;
                 return new StructType("operation-input", fields, typeof(StructValue), fieldValidators);
             });
         public static System.Lazy<IType> getLoggedinUserUsingGETOutput =
@@ -135,7 +135,7 @@ namespace evteto.api
             new System.Lazy<StructType>(() =>
             {
                 Dictionary<String, IType> fields = new Dictionary<String, IType>();
-                List<evteto.vapi.data.ConstraintValidator> fieldValidators = null;
+                List<vmware.vapi.data.ConstraintValidator> fieldValidators = null;
                 return new StructType("operation-input", fields, typeof(StructValue), fieldValidators);
             });
         public static System.Lazy<IType> getPrincipalUserProfileUsingGETOutput =
@@ -151,7 +151,7 @@ namespace evteto.api
                 // This field is typed as a reference to refLinkDto, the same shape that the GET on
                 // this route returns. What the GET returns can therefore be posted back.
                 fields.Add("org_ref_link", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.model.StructDefinitions.refLinkDto.Value; })));
-                List<evteto.vapi.data.ConstraintValidator> fieldValidators = null;
+                List<vmware.vapi.data.ConstraintValidator> fieldValidators = null;
                 return new StructType("operation-input", fields, typeof(StructValue), fieldValidators);
             });
         public static System.Lazy<IType> setDefaultOrgUsingPOSTOutput =

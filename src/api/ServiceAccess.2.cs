@@ -2,14 +2,8 @@ using System;
 using evteto.model;
 using vmware.vapi.bindings;
 using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.util;
 using vmware.vapi.core;
 using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.lib.connect;
 using vmware.vapi.protocol.client;
 using vmware.vapi.std;
 

@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using vmware.vapi.bindings;
 using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
 using vmware.vapi.bindings.type;
 using vmware.vapi.core;
-using vmware.vapi.lib.constants;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.rest;
-using vmware.vapi.protocol;
 using System.Threading.Tasks;
 using vmware.vapi.std.errors;
 

@@ -8,6 +8,7 @@ using vmware.vapi.bindings.type;
 using vmware.vapi.core;
 using vmware.vapi.std;
 using vmware.vapi.std.errors;
+using StructDefinitions = vmware.vapi.std.errors.StructDefinitions;
 
 namespace evteto.api
 {

@@ -1,9 +1,7 @@
 using vmware.vapi.bindings;
-using vmware.vapi.bindings.stub;
 using vmware.vapi.bindings.type;
 using vmware.vapi.core;
 using vmware.vapi.data;
-using vmware.vapi.provider;
 
 namespace evteto.api
 {

@@ -5,12 +5,12 @@ namespace evteto.api {
     using System.Collections.Generic;
     using System.Threading.Tasks;
     
-    using evteto.vapi.bindings;
-    using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.type;
-    using evteto.vapi.core;
-    using evteto.vapi.std;
-    using evteto.vapi.std.errors;
+    using vmware.vapi.bindings;
+    using vmware.vapi.bindings.client;
+    using vmware.vapi.bindings.type;
+    using vmware.vapi.core;
+    using vmware.vapi.std;
+    using vmware.vapi.std.errors;
     
     using Task = System.Threading.Tasks.Task;
 

@@ -3,7 +3,6 @@ namespace evteto.api {
 
 
 
-    using vmware.vapi.data.serializers.cleanjson;
 
 
     /// <summary>

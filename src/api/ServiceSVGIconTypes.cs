@@ -1,13 +1,8 @@
 using vmware.vapi.bindings;
 using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
 using vmware.vapi.bindings.type;
 using vmware.vapi.core;
 using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.lib.connect;
 using vmware.vapi.protocol.client;
 using vmware.vapi.std;
 

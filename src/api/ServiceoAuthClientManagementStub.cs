@@ -2,8 +2,6 @@ using System.Collections.Generic;
 
 using vmware.vapi.bindings;
 using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
 using vmware.vapi.bindings.type;
 using vmware.vapi.core;
 using vmware.vapi.data;

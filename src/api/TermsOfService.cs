@@ -1,21 +1,13 @@
 #pragma warning disable 108, 114
 using System;
 using System.Threading.Tasks;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors;
+using vmware.vapi.std;
+using vmware.vapi.std.errors;
 using vmware.vapi;
 using vmware.vapi.bindings;
 using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
-using vmware.vapi.converter;
 using vmware.vapi.core;
 using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.lib.connect;
-using vmware.vapi.lib.reflect;
-using vmware.vapi.lib.rest;
 using VapiStruct = vmware.vapi.data.StructValue;
 
 namespace evteto.api

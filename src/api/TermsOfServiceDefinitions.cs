@@ -2,20 +2,13 @@ using System;
 using System.Collections.Generic;
 using vmware.vapi.bindings;
 using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structref;
 using vmware.vapi.bindings.type;
 using vmware.vapi.core;
 using vmware.vapi.data;
-using vmware.vapi.lib;
-using vmware.vapi.lib.connect;
 using vmware.vapi.protocol.client;
 using vmware.vapi.std;
 using vmware.vapi.inner.bindings;
 
-using com.vmware.vcloud.security;
-using vmware.vapi.bindings.enumeration;
 using evteto.model;
 using vmware.vapi.std.errors;
 

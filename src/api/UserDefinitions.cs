@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
 using System.Net.Http;
 using System.Net.Http.Headers;
 
@@ -28,7 +28,7 @@ namespace evteto.api {
         /// uses "{orgId}" and "expandProfile". The static constructor registers that mapping, so
         /// renaming either side alone breaks the binding.
         /// </summary>
-        public static evteto.vapi.inner.bindings.OperationDef getUserInfoUsingGETDef;
+        public static vmware.vapi.inner.bindings.OperationDef getUserInfoUsingGETDef;
         public static Lazy<IType> getUserOrgsUsingGETOutput;
         public static Lazy<StructType> getUserOrgsUsingGETInput =
             new Lazy<StructType>(() => new StructType("operation-input", new Dictionary<String, IType>() {
@@ -38,7 +38,7 @@ namespace evteto.api {
                 null,
                 false,
                 null));
-        public static evteto.vapi.inner.bindings.OperationDef getUserOrgsUsingGETDef;
+        public static vmware.vapi.inner.bindings.OperationDef getUserOrgsUsingGETDef;
         public static Lazy<IType> getUserRolesOnOrgUsingGETOutput;
         public static Lazy<StructType> getUserRolesOnOrgUsingGETInput =
             new Lazy<StructType>(() => new StructType("operation-input", new Dictionary<String, IType>() {
@@ -49,7 +49,7 @@ namespace evteto.api {
                 null,
                 false,
                 null));
-        public static evteto.vapi.inner.bindings.OperationDef getUserRolesOnOrgUsingGETDef;
+        public static vmware.vapi.inner.bindings.OperationDef getUserRolesOnOrgUsingGETDef;
         public static Lazy<IType> getUserServiceRolesOnOrgUsingGETOutput;
         public static Lazy<StructType> getUserServiceRolesOnOrgUsingGETInput =
             new Lazy<StructType>(() => new StructType("operation-input", new Dictionary<String, IType>() {
@@ -61,7 +61,7 @@ namespace evteto.api {
                 null,
                 false,
                 null));
-        public static evteto.vapi.inner.bindings.OperationDef getUserServiceRolesOnOrgUsingGETDef;
+        public static vmware.vapi.inner.bindings.OperationDef getUserServiceRolesOnOrgUsingGETDef;
         public static Lazy<IType> getUserUsingGETOutput;
         public static Lazy<StructType> getUserUsingGETInput =
             new Lazy<StructType>(() => new StructType("operation-input", new Dictionary<String, IType>() {
@@ -72,7 +72,7 @@ namespace evteto.api {
                 null,
                 false,
                 null));
-        public static evteto.vapi.inner.bindings.OperationDef getUserUsingGETDef;
+        public static vmware.vapi.inner.bindings.OperationDef getUserUsingGETDef;
         public static Lazy<IType> getUsersLocalePreferencesUsingPOSTOutput;
         public static Lazy<StructType> getUsersLocalePreferencesUsingPOSTInput =
             new Lazy<StructType>(() => new StructType("operation-input", new Dictionary<String, IType>() {
@@ -82,7 +82,7 @@ namespace evteto.api {
                 null,
                 false,
                 null));
-        public static evteto.vapi.inner.bindings.OperationDef getUsersLocalePreferencesUsingPOSTDef;
+        public static vmware.vapi.inner.bindings.OperationDef getUsersLocalePreferencesUsingPOSTDef;
         public static Lazy<IType> patchUserRolesByNamesUsingPATCHOutput;
         public static Lazy<StructType> patchUserRolesByNamesUsingPATCHInput =
             new Lazy<StructType>(() => new StructType("operation-input", new Dictionary<String, IType>() {
@@ -94,7 +94,7 @@ namespace evteto.api {
                 null,
                 false,
                 null));
-        public static evteto.vapi.inner.bindings.OperationDef patchUserRolesByNamesUsingPATCHDef;
+        public static vmware.vapi.inner.bindings.OperationDef patchUserRolesByNamesUsingPATCHDef;
         public static Lazy<IType> patchUserServiceRolesUsingPATCHOutput;
         public static Lazy<StructType> patchUserServiceRolesUsingPATCHInput =
             new Lazy<StructType>(() => new StructType("operation-input", new Dictionary<String, IType>() {
@@ -106,8 +106,8 @@ namespace evteto.api {
                 null,
                 false,
                 null));
-        public static evteto.vapi.inner.bindings.OperationDef patchUserServiceRolesUsingPATCHDef;
-        public static readonly List<evteto.vapi.inner.bindings.OperationDef> __operationDefs;
+        public static vmware.vapi.inner.bindings.OperationDef patchUserServiceRolesUsingPATCHDef;
+        public static readonly List<vmware.vapi.inner.bindings.OperationDef> __operationDefs;
 
         static UserDefinitions() {
             // Output types are wrapped in Lazy and point at StructDefinitions through
@@ -116,7 +116,7 @@ namespace evteto.api {
             getUserInfoUsingGETOutput = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.model.StructDefinitions.userInfoDto.Value)));
             // Argument order is operation id, URL template, HTTP method, then two media types.
             // Placeholders in the template must each be registered below as a path variable.
-            getUserInfoUsingGETDef = new evteto.vapi.inner.bindings.OperationDef(
+            getUserInfoUsingGETDef = new vmware.vapi.inner.bindings.OperationDef(
                 "get_user_info_using_GET",
                 "/csp/gateway/am/api/users/{acct}/orgs/{orgId}/info",
                 "GET",
@@ -137,7 +137,7 @@ namespace evteto.api {
                 "expandProfile",
                 "expand_profile");
             getUserOrgsUsingGETOutput = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.model.StructDefinitions.refLinksDto.Value)));
-            getUserOrgsUsingGETDef = new evteto.vapi.inner.bindings.OperationDef(
+            getUserOrgsUsingGETDef = new vmware.vapi.inner.bindings.OperationDef(
                 "get_user_orgs_using_GET",
                 "/csp/gateway/am/api/users/{acct}/orgs",
                 "GET",
@@ -149,7 +149,7 @@ namespace evteto.api {
             // This is the only operation here whose output is a list, and each element is a
             // roleDto.
             getUserRolesOnOrgUsingGETOutput = new Lazy<IType>(() => new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.model.StructDefinitions.roleDto.Value))));
-            getUserRolesOnOrgUsingGETDef = new evteto.vapi.inner.bindings.OperationDef(
+            getUserRolesOnOrgUsingGETDef = new vmware.vapi.inner.bindings.OperationDef(
                 "get_user_roles_on_org_using_GET",
                 "/csp/gateway/am/api/users/{acct}/orgs/{orgId}/roles",
                 "GET",
@@ -162,7 +162,7 @@ namespace evteto.api {
                 "orgId",
                 "org_id");
             getUserServiceRolesOnOrgUsingGETOutput = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.model.StructDefinitions.userServiceRolesResponse.Value)));
-            getUserServiceRolesOnOrgUsingGETDef = new evteto.vapi.inner.bindings.OperationDef(
+            getUserServiceRolesOnOrgUsingGETDef = new vmware.vapi.inner.bindings.OperationDef(
                 "get_user_service_roles_on_org_using_GET",
                 "/csp/gateway/am/api/users/{acct}/orgs/{orgId}/service-roles",
                 "GET",
@@ -180,7 +180,7 @@ namespace evteto.api {
                 "serviceDefinitionLink",
                 "service_definition_link");
             getUserUsingGETOutput = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => evteto.model.StructDefinitions.leanUserDto.Value)));
-            getUserUsingGETDef = new evteto.vapi.inner.bindings.OperationDef(
+            getUserUsingGETDef = new vmware.vapi.inner.bindings.OperationDef(
                 "get_user_using_GET",
                 "/csp/gateway/am/api/users/{acct}",
                 "GET",
@@ -196,7 +196,7 @@ namespace evteto.api {
             // This operation reads data but uses POST, because its input is a request body rather
             // than path or query values. Its route has no "{acct}" segment, so it has no path
             // variables.
-            getUsersLocalePreferencesUsingPOSTDef = new evteto.vapi.inner.bindings.OperationDef(
+            getUsersLocalePreferencesUsingPOSTDef = new vmware.vapi.inner.bindings.OperationDef(
                 "get_users_locale_preferences_using_POST",
                 "/csp/gateway/am/api/users/locale-preferences",
                 "POST",
@@ -211,7 +211,7 @@ namespace evteto.api {
             patchUserRolesByNamesUsingPATCHOutput = new Lazy<IType>(() => new VoidType());
             // Shares its URL template with get_user_roles_on_org_using_GET, and only the HTTP
             // method tells the two apart.
-            patchUserRolesByNamesUsingPATCHDef = new evteto.vapi.inner.bindings.OperationDef(
+            patchUserRolesByNamesUsingPATCHDef = new vmware.vapi.inner.bindings.OperationDef(
                 "patch_user_roles_by_names_using_PATCH",
                 "/csp/gateway/am/api/users/{acct}/orgs/{orgId}/roles",
                 "PATCH",
@@ -230,7 +230,7 @@ namespace evteto.api {
             patchUserServiceRolesUsingPATCHOutput = new Lazy<IType>(() => new VoidType());
             // Shares its URL template with get_user_service_roles_on_org_using_GET and differs
             // only by method.
-            patchUserServiceRolesUsingPATCHDef = new evteto.vapi.inner.bindings.OperationDef(
+            patchUserServiceRolesUsingPATCHDef = new vmware.vapi.inner.bindings.OperationDef(
                 "patch_user_service_roles_using_PATCH",
                 "/csp/gateway/am/api/users/{acct}/orgs/{orgId}/service-roles",
                 "PATCH",
@@ -247,7 +247,7 @@ namespace evteto.api {
             // Collects every OperationDef declared above. It must run last in the constructor,
             // because each field has to be assigned before it is added. A new operation is only
             // included once it is added to this list.
-            __operationDefs = new List<evteto.vapi.inner.bindings.OperationDef>(){
+            __operationDefs = new List<vmware.vapi.inner.bindings.OperationDef>(){
                 getUserInfoUsingGETDef,
                 getUserOrgsUsingGETDef,
                 getUserRolesOnOrgUsingGETDef,

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
-using evteto.vapi.inner.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
+using vmware.vapi.inner.bindings;
 
 using evteto.model;
 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
 
 
 namespace evteto.api {
@@ -22,20 +22,20 @@ public class UserV3Definitions {
     public static Lazy<IType> updateUserRolesOnOrganizationUsingPATCHOutput = new Lazy<IType>(() => { return new VoidType(); });
 
 
-    public static evteto.vapi.inner.bindings.OperationDef updateUserRolesOnOrganizationUsingPATCHDef;
+    public static vmware.vapi.inner.bindings.OperationDef updateUserRolesOnOrganizationUsingPATCHDef;
 
 
-    public static readonly List<evteto.vapi.inner.bindings.OperationDef> __operationDefs;
+    public static readonly List<vmware.vapi.inner.bindings.OperationDef> __operationDefs;
 
     static UserV3Definitions() {
-        updateUserRolesOnOrganizationUsingPATCHDef = new evteto.vapi.inner.bindings.OperationDef("update_user_roles_on_organization_using_PATCH", "/csp/gateway/am/api/v3/users/{userId}/orgs/{orgId}/roles", "PATCH", "application/json", "application/json");
+        updateUserRolesOnOrganizationUsingPATCHDef = new vmware.vapi.inner.bindings.OperationDef("update_user_roles_on_organization_using_PATCH", "/csp/gateway/am/api/v3/users/{userId}/orgs/{orgId}/roles", "PATCH", "application/json", "application/json");
         // Maps the {userId} placeholder in the address to the user_id input field.
         updateUserRolesOnOrganizationUsingPATCHDef.RegisterPathVariable("userId", "user_id");
         updateUserRolesOnOrganizationUsingPATCHDef.RegisterPathVariable("orgId", "org_id");
         // The request field is sent as the JSON body.
         updateUserRolesOnOrganizationUsingPATCHDef.RegisterRequestBody("request");
         // Built after registration so the list holds the fully configured definition.
-        __operationDefs = new List<evteto.vapi.inner.bindings.OperationDef>(){updateUserRolesOnOrganizationUsingPATCHDef};
+        __operationDefs = new List<vmware.vapi.inner.bindings.OperationDef>(){updateUserRolesOnOrganizationUsingPATCHDef};
     }
 
     public UserV3Definitions() {

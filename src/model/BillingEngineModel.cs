@@ -1,5 +1,4 @@
 using vmware.vapi.bindings;
-using vmware.vapi.bindings.error;
 using vmware.vapi.core;
 using vmware.vapi.data;
 using vmware.vapi.bindings.type;

@@ -6,7 +6,7 @@ namespace evteto.model {
     /// field is optional in this class and may stay null; whether a null is accepted is decided by
     /// the struct definition at validation time, not here.
     /// </summary>
-    public sealed class ExpandedGroupDto : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure
+    public sealed class ExpandedGroupDto : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
     {
         /// <summary>
         /// Known values for groupType. The setter does not check against them, so any other string
@@ -60,7 +60,7 @@ namespace evteto.model {
         /// every call to _GetDataValue overwrites the same object rather than producing a fresh
         /// one.
         /// </summary>
-        private readonly evteto.vapi.data.StructValue __origStructValue;
+        private readonly vmware.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize ExpandedGroupDto
@@ -77,7 +77,7 @@ namespace evteto.model {
         /// </summary>
         /// <param name="origStructValue">StructValue to use to initialize the
         /// instance</param>
-        private ExpandedGroupDto(evteto.vapi.data.StructValue origStructValue)
+        private ExpandedGroupDto(vmware.vapi.data.StructValue origStructValue)
         {
             // A null wire value is rejected up front, because every later member dereferences it;
             // the NullReferenceException is thrown here on purpose rather than later at an unclear
@@ -246,7 +246,7 @@ namespace evteto.model {
         /// Gets the Type for ExpandedGroupDto.
         /// </summary>
         /// <return>The <c>StructType</c> instance for ExpandedGroupDto.</return>
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             // Type definition shared by all instances; field names used below must match the names
             // declared there, or GetField finds no field.
             return StructDefinitions.expandedGroupDto.Value;
@@ -257,18 +257,18 @@ namespace evteto.model {
         /// </summary>
         /// <return>The <c>StructValue</c> instance containing the data for this
         /// structure.</return>
-        public evteto.vapi.data.StructValue _GetDataValue() {
+        public vmware.vapi.data.StructValue _GetDataValue() {
             // Fields are copied from the C# members into the wire value on each call. A member
             // left null is still written, so an earlier value in the struct is replaced rather
             // than kept.
-            __origStructValue.SetField("organizationRoles", evteto.vapi.bindings.BindingsUtil.ToDataValue(organizationRoles, _GetType().GetField("organizationRoles")));
-            __origStructValue.SetField("displayName", evteto.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("displayName")));
-            __origStructValue.SetField("usersCount", evteto.vapi.bindings.BindingsUtil.ToDataValue(usersCount, _GetType().GetField("usersCount")));
-            __origStructValue.SetField("description", evteto.vapi.bindings.BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
-            __origStructValue.SetField("groupType", evteto.vapi.bindings.BindingsUtil.ToDataValue(groupType, _GetType().GetField("groupType")));
-            __origStructValue.SetField("serviceRoles", evteto.vapi.bindings.BindingsUtil.ToDataValue(serviceRoles, _GetType().GetField("serviceRoles")));
-            __origStructValue.SetField("domain", evteto.vapi.bindings.BindingsUtil.ToDataValue(domain, _GetType().GetField("domain")));
-            __origStructValue.SetField("id", evteto.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
+            __origStructValue.SetField("organizationRoles", vmware.vapi.bindings.BindingsUtil.ToDataValue(organizationRoles, _GetType().GetField("organizationRoles")));
+            __origStructValue.SetField("displayName", vmware.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("displayName")));
+            __origStructValue.SetField("usersCount", vmware.vapi.bindings.BindingsUtil.ToDataValue(usersCount, _GetType().GetField("usersCount")));
+            __origStructValue.SetField("description", vmware.vapi.bindings.BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
+            __origStructValue.SetField("groupType", vmware.vapi.bindings.BindingsUtil.ToDataValue(groupType, _GetType().GetField("groupType")));
+            __origStructValue.SetField("serviceRoles", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceRoles, _GetType().GetField("serviceRoles")));
+            __origStructValue.SetField("domain", vmware.vapi.bindings.BindingsUtil.ToDataValue(domain, _GetType().GetField("domain")));
+            __origStructValue.SetField("id", vmware.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
             // Returns the same object each time; callers that hold an earlier result will see it
             // change after later setter calls and another call here.
             return __origStructValue;
@@ -290,10 +290,10 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> True if the current type name is the same as the structure's
         /// type. Returns false otherwise.</return>
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
             // Checks the name of the held wire value, which may come from another type when the
             // instance was built from a received struct.
-            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
@@ -303,8 +303,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> Converted structure instance if the current type name is
         /// the same as the structure's type. Returns null otherwise.</return>
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace evteto.model {
         public override bool Equals(object obj) {
             // Equality and hashing are delegated to the bindings helper, so two instances compare
             // by their structure data rather than by reference.
-            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace evteto.model {
         /// </summary>
         /// <return>Hash code for the ExpandedGroupDto instance.</return>
         public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>Returns the string representation of the ExpandedGroupDto
@@ -332,7 +332,7 @@ namespace evteto.model {
         public override string ToString() {
             // Printing uses the held wire value; if no sync has run since the last setter call,
             // what is printed may differ from the current members.
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
@@ -341,8 +341,8 @@ namespace evteto.model {
         /// The StructValue will contain no fields.
         /// </summary>
         /// <returns>Empty StructValue for the ExpandedGroupDto</returns>
-        private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.StructValue(StructDefinitions.expandedGroupDto.Value.Name);
+        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+            return new vmware.vapi.data.StructValue(StructDefinitions.expandedGroupDto.Value.Name);
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace evteto.model {
     /// A user with its profile plus the organization and service role bindings attached to it. All
     /// four fields are optional here and may be null.
     /// </summary>
-    public sealed class ExpandedTypedUserDto : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure
+    public sealed class ExpandedTypedUserDto : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
     {
         /// <summary>
         /// List of organization role bindings for this user/group. 
@@ -32,7 +32,7 @@ namespace evteto.model {
         /// Wire value reused across calls to _GetDataValue; it is overwritten in place, never
         /// replaced.
         /// </summary>
-        private readonly evteto.vapi.data.StructValue __origStructValue;
+        private readonly vmware.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize ExpandedTypedUserDto
@@ -49,7 +49,7 @@ namespace evteto.model {
         /// </summary>
         /// <param name="origStructValue">StructValue to use to initialize the
         /// instance</param>
-        private ExpandedTypedUserDto(evteto.vapi.data.StructValue origStructValue)
+        private ExpandedTypedUserDto(vmware.vapi.data.StructValue origStructValue)
         {
             // Rejects a null wire value at once, since every later member reads it.
             if (origStructValue == null) {
@@ -141,7 +141,7 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.bindings.Type</c></return>
         /// The <c>com.evteto.vapi.bindings.Type</c> instance for
         /// ExpandedTypedUserDto.
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.expandedTypedUserDto.Value;
         }
 
@@ -151,13 +151,13 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.data.StructValue</c></return>
         /// The <c>com.evteto.vapi.data.StructValue</c> instance containing the
         /// data for this structure.
-        public evteto.vapi.data.StructValue _GetDataValue() {
+        public vmware.vapi.data.StructValue _GetDataValue() {
             // Each member is written on every call, null included, so a field cleared with a
             // setter is also cleared on the wire.
-            __origStructValue.SetField("organizationRoles", evteto.vapi.bindings.BindingsUtil.ToDataValue(organizationRoles, _GetType().GetField("organizationRoles")));
-            __origStructValue.SetField("serviceRoles", evteto.vapi.bindings.BindingsUtil.ToDataValue(serviceRoles, _GetType().GetField("serviceRoles")));
-            __origStructValue.SetField("orgId", evteto.vapi.bindings.BindingsUtil.ToDataValue(orgId, _GetType().GetField("orgId")));
-            __origStructValue.SetField("user", evteto.vapi.bindings.BindingsUtil.ToDataValue(user, _GetType().GetField("user")));
+            __origStructValue.SetField("organizationRoles", vmware.vapi.bindings.BindingsUtil.ToDataValue(organizationRoles, _GetType().GetField("organizationRoles")));
+            __origStructValue.SetField("serviceRoles", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceRoles, _GetType().GetField("serviceRoles")));
+            __origStructValue.SetField("orgId", vmware.vapi.bindings.BindingsUtil.ToDataValue(orgId, _GetType().GetField("orgId")));
+            __origStructValue.SetField("user", vmware.vapi.bindings.BindingsUtil.ToDataValue(user, _GetType().GetField("user")));
             return __origStructValue;
         }
 
@@ -176,8 +176,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> True if the current type name is the same as the structure's
         /// type. Returns false otherwise.</return>
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> Converted structure instance if the current type name is
         /// the same as the structure's type. Returns null otherwise.</return>
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace evteto.model {
         /// <return>True if both ExpandedTypedUserDto instances are equal, false
         /// otherwise.</return>
         public override bool Equals(object obj) {
-            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -206,14 +206,14 @@ namespace evteto.model {
         /// </summary>
         /// <return>Hash code for the ExpandedTypedUserDto instance.</return>
         public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>Returns the string representation of the ExpandedTypedUserDto
         /// instance</summary>
         public override string ToString() {
             // Prints the held wire value, which reflects the members only as of the last sync.
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
@@ -222,8 +222,8 @@ namespace evteto.model {
         /// The StructValue will contain no fields.
         /// </summary>
         /// <returns>Empty StructValue for the ExpandedTypedUserDto</returns>
-        private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.StructValue(StructDefinitions.expandedTypedUserDto.Value.Name);
+        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+            return new vmware.vapi.data.StructValue(StructDefinitions.expandedTypedUserDto.Value.Name);
         }
 
         /// <summary>

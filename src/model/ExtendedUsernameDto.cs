@@ -4,7 +4,7 @@ namespace evteto.model {
     /// <summary>
     /// A username paired with the id of the identity provider that authenticates it.
     /// </summary>
-    public sealed class ExtendedUsernameDto : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure
+    public sealed class ExtendedUsernameDto : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
     {
         /// <summary>
         /// Username
@@ -19,7 +19,7 @@ namespace evteto.model {
         /// <summary>
         /// Wire value reused and overwritten on each sync.
         /// </summary>
-        private readonly evteto.vapi.data.StructValue __origStructValue;
+        private readonly vmware.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize ExtendedUsernameDto
@@ -35,7 +35,7 @@ namespace evteto.model {
         /// </summary>
         /// <param name="origStructValue">StructValue to use to initialize the
         /// instance</param>
-        private ExtendedUsernameDto(evteto.vapi.data.StructValue origStructValue)
+        private ExtendedUsernameDto(vmware.vapi.data.StructValue origStructValue)
         {
             // A null wire value is refused immediately, since later members dereference it.
             if (origStructValue == null) {
@@ -88,7 +88,7 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.bindings.Type</c></return>
         /// The <c>com.evteto.vapi.bindings.Type</c> instance for
         /// ExtendedUsernameDto.
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.extendedUsernameDto.Value;
         }
 
@@ -98,11 +98,11 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.data.StructValue</c></return>
         /// The <c>com.evteto.vapi.data.StructValue</c> instance containing the
         /// data for this structure.
-        public evteto.vapi.data.StructValue _GetDataValue() {
+        public vmware.vapi.data.StructValue _GetDataValue() {
             // Both fields are written on every call, null included, replacing any earlier value in
             // the struct.
-            __origStructValue.SetField("username", evteto.vapi.bindings.BindingsUtil.ToDataValue(username, _GetType().GetField("username")));
-            __origStructValue.SetField("idpId", evteto.vapi.bindings.BindingsUtil.ToDataValue(idpId, _GetType().GetField("idpId")));
+            __origStructValue.SetField("username", vmware.vapi.bindings.BindingsUtil.ToDataValue(username, _GetType().GetField("username")));
+            __origStructValue.SetField("idpId", vmware.vapi.bindings.BindingsUtil.ToDataValue(idpId, _GetType().GetField("idpId")));
             return __origStructValue;
         }
 
@@ -122,8 +122,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> True if the current type name is the same as the structure's
         /// type. Returns false otherwise.</return>
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
@@ -133,8 +133,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> Converted structure instance if the current type name is
         /// the same as the structure's type. Returns null otherwise.</return>
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace evteto.model {
         /// <return>True if both ExtendedUsernameDto instances are equal, false
         /// otherwise.</return>
         public override bool Equals(object obj) {
-            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -152,13 +152,13 @@ namespace evteto.model {
         /// </summary>
         /// <return>Hash code for the ExtendedUsernameDto instance.</return>
         public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>Returns the string representation of the ExtendedUsernameDto
         /// instance</summary>
         public override string ToString() {
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
@@ -167,8 +167,8 @@ namespace evteto.model {
         /// The StructValue will contain no fields.
         /// </summary>
         /// <returns>Empty StructValue for the ExtendedUsernameDto</returns>
-        private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.StructValue(StructDefinitions.extendedUsernameDto.Value.Name);
+        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+            return new vmware.vapi.data.StructValue(StructDefinitions.extendedUsernameDto.Value.Name);
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ namespace evteto.model {
     /// <summary>
     /// Request that carries one API token value for a details lookup.
     /// </summary>
-    public sealed class GetApiTokenDetailsRequest : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure
+    public sealed class GetApiTokenDetailsRequest : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
     {
         /// <summary>
         /// The raw token string. It goes into the wire value and into ToString output as is, so
@@ -15,7 +15,7 @@ namespace evteto.model {
         /// <summary>
         /// Wire value reused and overwritten on each sync.
         /// </summary>
-        private readonly evteto.vapi.data.StructValue __origStructValue;
+        private readonly vmware.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize GetApiTokenDetailsRequest
@@ -31,7 +31,7 @@ namespace evteto.model {
         /// </summary>
         /// <param name="origStructValue">StructValue to use to initialize the
         /// instance</param>
-        private GetApiTokenDetailsRequest(evteto.vapi.data.StructValue origStructValue)
+        private GetApiTokenDetailsRequest(vmware.vapi.data.StructValue origStructValue)
         {
             // A null wire value is refused before it can be stored.
             if (origStructValue == null) {
@@ -65,7 +65,7 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.bindings.Type</c></return>
         /// The <c>com.evteto.vapi.bindings.Type</c> instance for
         /// GetApiTokenDetailsRequest.
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.getApiTokenDetailsRequest.Value;
         }
 
@@ -75,9 +75,9 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.data.StructValue</c></return>
         /// The <c>com.evteto.vapi.data.StructValue</c> instance containing the
         /// data for this structure.
-        public evteto.vapi.data.StructValue _GetDataValue() {
+        public vmware.vapi.data.StructValue _GetDataValue() {
             // The token is written on every call, null included.
-            __origStructValue.SetField("tokenValue", evteto.vapi.bindings.BindingsUtil.ToDataValue(tokenValue, _GetType().GetField("tokenValue")));
+            __origStructValue.SetField("tokenValue", vmware.vapi.bindings.BindingsUtil.ToDataValue(tokenValue, _GetType().GetField("tokenValue")));
             return __origStructValue;
         }
 
@@ -96,8 +96,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> True if the current type name is the same as the structure's
         /// type. Returns false otherwise.</return>
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
@@ -107,8 +107,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> Converted structure instance if the current type name is
         /// the same as the structure's type. Returns null otherwise.</return>
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace evteto.model {
         /// <return>True if both GetApiTokenDetailsRequest instances are equal,
         /// false otherwise.</return>
         public override bool Equals(object obj) {
-            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -126,14 +126,14 @@ namespace evteto.model {
         /// </summary>
         /// <return>Hash code for the GetApiTokenDetailsRequest instance.</return>
         public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>Returns the string representation of the
         /// GetApiTokenDetailsRequest instance</summary>
         public override string ToString() {
             // Output comes from the held wire value, which holds the token after any sync.
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
@@ -142,8 +142,8 @@ namespace evteto.model {
         /// The StructValue will contain no fields.
         /// </summary>
         /// <returns>Empty StructValue for the GetApiTokenDetailsRequest</returns>
-        private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.StructValue(StructDefinitions.getApiTokenDetailsRequest.Value.Name);
+        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+            return new vmware.vapi.data.StructValue(StructDefinitions.getApiTokenDetailsRequest.Value.Name);
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace evteto.model {
     /// Request to grant access to one service, optionally for a given organization and with the
     /// terms of service pre-signed.
     /// </summary>
-    public sealed class GrantServiceAccessRequest : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure
+    public sealed class GrantServiceAccessRequest : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
     {
         /// <summary>
         /// Service definition Id of the service for which access is to be granted.
@@ -27,7 +27,7 @@ namespace evteto.model {
         /// <summary>
         /// Wire value reused and overwritten on each sync.
         /// </summary>
-        private readonly evteto.vapi.data.StructValue __origStructValue;
+        private readonly vmware.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize GrantServiceAccessRequest
@@ -43,7 +43,7 @@ namespace evteto.model {
         /// </summary>
         /// <param name="origStructValue">StructValue to use to initialize the
         /// instance</param>
-        private GrantServiceAccessRequest(evteto.vapi.data.StructValue origStructValue)
+        private GrantServiceAccessRequest(vmware.vapi.data.StructValue origStructValue)
         {
             // A null wire value is refused before it can be stored.
             if (origStructValue == null) {
@@ -117,7 +117,7 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.bindings.Type</c></return>
         /// The <c>com.evteto.vapi.bindings.Type</c> instance for
         /// GrantServiceAccessRequest.
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.grantServiceAccessRequest.Value;
         }
 
@@ -127,12 +127,12 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.data.StructValue</c></return>
         /// The <c>com.evteto.vapi.data.StructValue</c> instance containing the
         /// data for this structure.
-        public evteto.vapi.data.StructValue _GetDataValue() {
+        public vmware.vapi.data.StructValue _GetDataValue() {
             // All three fields are written on every call; a null isTosPreSigned or orgId is sent
             // as null rather than being left out of the struct.
-            __origStructValue.SetField("serviceDefinitionId", evteto.vapi.bindings.BindingsUtil.ToDataValue(serviceDefinitionId, _GetType().GetField("serviceDefinitionId")));
-            __origStructValue.SetField("isTosPreSigned", evteto.vapi.bindings.BindingsUtil.ToDataValue(isTosPreSigned, _GetType().GetField("isTosPreSigned")));
-            __origStructValue.SetField("orgId", evteto.vapi.bindings.BindingsUtil.ToDataValue(orgId, _GetType().GetField("orgId")));
+            __origStructValue.SetField("serviceDefinitionId", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceDefinitionId, _GetType().GetField("serviceDefinitionId")));
+            __origStructValue.SetField("isTosPreSigned", vmware.vapi.bindings.BindingsUtil.ToDataValue(isTosPreSigned, _GetType().GetField("isTosPreSigned")));
+            __origStructValue.SetField("orgId", vmware.vapi.bindings.BindingsUtil.ToDataValue(orgId, _GetType().GetField("orgId")));
             return __origStructValue;
         }
 
@@ -152,8 +152,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> True if the current type name is the same as the structure's
         /// type. Returns false otherwise.</return>
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
@@ -163,8 +163,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> Converted structure instance if the current type name is
         /// the same as the structure's type. Returns null otherwise.</return>
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace evteto.model {
         /// <return>True if both GrantServiceAccessRequest instances are equal,
         /// false otherwise.</return>
         public override bool Equals(object obj) {
-            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -182,13 +182,13 @@ namespace evteto.model {
         /// </summary>
         /// <return>Hash code for the GrantServiceAccessRequest instance.</return>
         public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>Returns the string representation of the
         /// GrantServiceAccessRequest instance</summary>
         public override string ToString() {
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
@@ -197,8 +197,8 @@ namespace evteto.model {
         /// The StructValue will contain no fields.
         /// </summary>
         /// <returns>Empty StructValue for the GrantServiceAccessRequest</returns>
-        private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.StructValue(StructDefinitions.grantServiceAccessRequest.Value.Name);
+        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+            return new vmware.vapi.data.StructValue(StructDefinitions.grantServiceAccessRequest.Value.Name);
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ namespace evteto.model {
     /// <summary>
     /// A group record without role bindings. Each field is optional here and may be null.
     /// </summary>
-    public sealed class GroupDto : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure
+    public sealed class GroupDto : vmware.vapi.bindings.IStaticStructure, vmware.vapi.bindings.IStructure
     {
         /// <summary>
         /// Known values for groupType; the setter accepts any string, so only validation or the
@@ -51,7 +51,7 @@ namespace evteto.model {
         /// <summary>
         /// Wire value reused and overwritten in place by each sync.
         /// </summary>
-        private readonly evteto.vapi.data.StructValue __origStructValue;
+        private readonly vmware.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Initialize GroupDto
@@ -68,7 +68,7 @@ namespace evteto.model {
         /// </summary>
         /// <param name="origStructValue">StructValue to use to initialize the
         /// instance</param>
-        private GroupDto(evteto.vapi.data.StructValue origStructValue)
+        private GroupDto(vmware.vapi.data.StructValue origStructValue)
         {
             // A null wire value is refused before it can be stored, since every later member reads
             // it.
@@ -198,7 +198,7 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.bindings.Type</c></return>
         /// The <c>com.evteto.vapi.bindings.Type</c> instance for
         /// GroupDto.
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.groupDto.Value;
         }
 
@@ -208,15 +208,15 @@ namespace evteto.model {
         /// <return><c>com.evteto.vapi.data.StructValue</c></return>
         /// The <c>com.evteto.vapi.data.StructValue</c> instance containing the
         /// data for this structure.
-        public evteto.vapi.data.StructValue _GetDataValue() {
+        public vmware.vapi.data.StructValue _GetDataValue() {
             // Every member is written on each call, null included, replacing earlier values in the
             // struct.
-            __origStructValue.SetField("usersCount", evteto.vapi.bindings.BindingsUtil.ToDataValue(usersCount, _GetType().GetField("usersCount")));
-            __origStructValue.SetField("displayName", evteto.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("displayName")));
-            __origStructValue.SetField("id", evteto.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
-            __origStructValue.SetField("description", evteto.vapi.bindings.BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
-            __origStructValue.SetField("domain", evteto.vapi.bindings.BindingsUtil.ToDataValue(domain, _GetType().GetField("domain")));
-            __origStructValue.SetField("groupType", evteto.vapi.bindings.BindingsUtil.ToDataValue(groupType, _GetType().GetField("groupType")));
+            __origStructValue.SetField("usersCount", vmware.vapi.bindings.BindingsUtil.ToDataValue(usersCount, _GetType().GetField("usersCount")));
+            __origStructValue.SetField("displayName", vmware.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("displayName")));
+            __origStructValue.SetField("id", vmware.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
+            __origStructValue.SetField("description", vmware.vapi.bindings.BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
+            __origStructValue.SetField("domain", vmware.vapi.bindings.BindingsUtil.ToDataValue(domain, _GetType().GetField("domain")));
+            __origStructValue.SetField("groupType", vmware.vapi.bindings.BindingsUtil.ToDataValue(groupType, _GetType().GetField("groupType")));
             return __origStructValue;
         }
 
@@ -235,8 +235,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> True if the current type name is the same as the structure's
         /// type. Returns false otherwise.</return>
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         /// <summary>
@@ -246,8 +246,8 @@ namespace evteto.model {
         /// <typeparam name="T"> Structure type</typeparam>
         /// <return> Converted structure instance if the current type name is
         /// the same as the structure's type. Returns null otherwise.</return>
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         /// <summary>
@@ -257,7 +257,7 @@ namespace evteto.model {
         /// <return>True if both GroupDto instances are equal, false
         /// otherwise.</return>
         public override bool Equals(object obj) {
-            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         /// <summary>
@@ -265,14 +265,14 @@ namespace evteto.model {
         /// </summary>
         /// <return>Hash code for the GroupDto instance.</return>
         public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         /// <summary>Returns the string representation of the GroupDto
         /// instance</summary>
         public override string ToString() {
             // Prints the held wire value, current only as of the last sync.
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>
@@ -281,8 +281,8 @@ namespace evteto.model {
         /// The StructValue will contain no fields.
         /// </summary>
         /// <returns>Empty StructValue for the GroupDto</returns>
-        private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.StructValue(StructDefinitions.groupDto.Value.Name);
+        private static vmware.vapi.data.StructValue CreateEmptyStructValue() {
+            return new vmware.vapi.data.StructValue(StructDefinitions.groupDto.Value.Name);
         }
 
         /// <summary>

@@ -1,14 +1,14 @@
 using System.Collections.Generic;
-using evteto.vapi.bindings;
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
+using vmware.vapi.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
 namespace evteto.model {
 	/// <summary>
 	/// Binding for the OAuth client registration request: plain fields hold the values, and a
 	/// backing StructValue carries them to the remote API client only when _GetDataValue copies
 	/// them across.
 	/// </summary>
-	public sealed class OrgoAuthAppRequest : evteto.vapi.bindings.IStaticStructure {
+	public sealed class OrgoAuthAppRequest : vmware.vapi.bindings.IStaticStructure {
 
         // OrgoAuthAppRequestBuilder
 
@@ -468,7 +468,7 @@ namespace evteto.model {
         /// Created once per instance and never replaced; every _GetDataValue call writes into this
         /// same object.
         /// </summary>
-        private readonly evteto.vapi.data.StructValue __origStructValue;
+        private readonly vmware.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Constructor to create empty instance
@@ -481,7 +481,7 @@ namespace evteto.model {
         /// Construct instance from StructValue
         /// </summary>
         /// <param name="origStructValue">StructValue instance</param>
-        private OrgoAuthAppRequest(evteto.vapi.data.StructValue origStructValue) {
+        private OrgoAuthAppRequest(vmware.vapi.data.StructValue origStructValue) {
             // A null struct fails here with NullReferenceException instead of failing later in
             // _GetDataValue.
             if (origStructValue == null) {
@@ -493,30 +493,30 @@ namespace evteto.model {
         }
 
         // _GetType
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.orgoAuthAppRequest.Value;
         }
 
         // _GetDataValue
-        public evteto.vapi.data.StructValue _GetDataValue() {
+        public vmware.vapi.data.StructValue _GetDataValue() {
             // Each value is converted against its declared field type from the definition, so a
             // field name missing from the definition fails at this point.
-            __origStructValue.SetField("ownerOnlySecretRotation", evteto.vapi.bindings.BindingsUtil.ToDataValue(ownerOnlySecretRotation, _GetType().GetField("ownerOnlySecretRotation")));
-            __origStructValue.SetField("displayName", evteto.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("displayName")));
-            __origStructValue.SetField("secretRotationExpirationInSeconds", evteto.vapi.bindings.BindingsUtil.ToDataValue(secretRotationExpirationInSeconds, _GetType().GetField("secretRotationExpirationInSeconds")));
-            __origStructValue.SetField("allowedScopes", evteto.vapi.bindings.BindingsUtil.ToDataValue(allowedScopes, _GetType().GetField("allowedScopes")));
-            __origStructValue.SetField("refreshTokenTTL", evteto.vapi.bindings.BindingsUtil.ToDataValue(refreshTokenTTL, _GetType().GetField("refreshTokenTTL")));
-            __origStructValue.SetField("accessTokenTTL", evteto.vapi.bindings.BindingsUtil.ToDataValue(accessTokenTTL, _GetType().GetField("accessTokenTTL")));
-            __origStructValue.SetField("allowOpenRedirectUris", evteto.vapi.bindings.BindingsUtil.ToDataValue(allowOpenRedirectUris, _GetType().GetField("allowOpenRedirectUris")));
-            __origStructValue.SetField("allowedOrgs", evteto.vapi.bindings.BindingsUtil.ToDataValue(allowedOrgs, _GetType().GetField("allowedOrgs")));
-            __origStructValue.SetField("grantTypes", evteto.vapi.bindings.BindingsUtil.ToDataValue(grantTypes, _GetType().GetField("grantTypes")));
-            __origStructValue.SetField("secret", evteto.vapi.bindings.BindingsUtil.ToDataValue(secret, _GetType().GetField("secret")));
-            __origStructValue.SetField("maxGroupsInIdToken", evteto.vapi.bindings.BindingsUtil.ToDataValue(maxGroupsInIdToken, _GetType().GetField("maxGroupsInIdToken")));
-            __origStructValue.SetField("description", evteto.vapi.bindings.BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
-            __origStructValue.SetField("publicClient", evteto.vapi.bindings.BindingsUtil.ToDataValue(publicClient, _GetType().GetField("publicClient")));
-            __origStructValue.SetField("redirectUris", evteto.vapi.bindings.BindingsUtil.ToDataValue(redirectUris, _GetType().GetField("redirectUris")));
-            __origStructValue.SetField("id", evteto.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
-            __origStructValue.SetField("forcePkce", evteto.vapi.bindings.BindingsUtil.ToDataValue(forcePkce, _GetType().GetField("forcePkce")));
+            __origStructValue.SetField("ownerOnlySecretRotation", vmware.vapi.bindings.BindingsUtil.ToDataValue(ownerOnlySecretRotation, _GetType().GetField("ownerOnlySecretRotation")));
+            __origStructValue.SetField("displayName", vmware.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("displayName")));
+            __origStructValue.SetField("secretRotationExpirationInSeconds", vmware.vapi.bindings.BindingsUtil.ToDataValue(secretRotationExpirationInSeconds, _GetType().GetField("secretRotationExpirationInSeconds")));
+            __origStructValue.SetField("allowedScopes", vmware.vapi.bindings.BindingsUtil.ToDataValue(allowedScopes, _GetType().GetField("allowedScopes")));
+            __origStructValue.SetField("refreshTokenTTL", vmware.vapi.bindings.BindingsUtil.ToDataValue(refreshTokenTTL, _GetType().GetField("refreshTokenTTL")));
+            __origStructValue.SetField("accessTokenTTL", vmware.vapi.bindings.BindingsUtil.ToDataValue(accessTokenTTL, _GetType().GetField("accessTokenTTL")));
+            __origStructValue.SetField("allowOpenRedirectUris", vmware.vapi.bindings.BindingsUtil.ToDataValue(allowOpenRedirectUris, _GetType().GetField("allowOpenRedirectUris")));
+            __origStructValue.SetField("allowedOrgs", vmware.vapi.bindings.BindingsUtil.ToDataValue(allowedOrgs, _GetType().GetField("allowedOrgs")));
+            __origStructValue.SetField("grantTypes", vmware.vapi.bindings.BindingsUtil.ToDataValue(grantTypes, _GetType().GetField("grantTypes")));
+            __origStructValue.SetField("secret", vmware.vapi.bindings.BindingsUtil.ToDataValue(secret, _GetType().GetField("secret")));
+            __origStructValue.SetField("maxGroupsInIdToken", vmware.vapi.bindings.BindingsUtil.ToDataValue(maxGroupsInIdToken, _GetType().GetField("maxGroupsInIdToken")));
+            __origStructValue.SetField("description", vmware.vapi.bindings.BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
+            __origStructValue.SetField("publicClient", vmware.vapi.bindings.BindingsUtil.ToDataValue(publicClient, _GetType().GetField("publicClient")));
+            __origStructValue.SetField("redirectUris", vmware.vapi.bindings.BindingsUtil.ToDataValue(redirectUris, _GetType().GetField("redirectUris")));
+            __origStructValue.SetField("id", vmware.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
+            __origStructValue.SetField("forcePkce", vmware.vapi.bindings.BindingsUtil.ToDataValue(forcePkce, _GetType().GetField("forcePkce")));
             return __origStructValue;
         }
 
@@ -528,34 +528,34 @@ namespace evteto.model {
         }
         
         // _HasTypeNameOf
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
             // Reads the backing struct without refreshing it first, so only the type name matters
             // here and not the field values.
-            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         // _ConvertTo
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         // Equals
         public override bool Equals(object obj) {
             // Equality and hashing go through the bindings runtime rather than comparing fields
             // here; the two must stay consistent.
-            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         // GetHashCode
         public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         // ToString
         public override string ToString() {
             // Formats from the backing struct, which reflects field values only as of the last
             // _GetDataValue call.
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>

@@ -1,14 +1,14 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using evteto.vapi.bindings;
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
+using vmware.vapi.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
 namespace evteto.model {
 	/// <summary>
 	/// Binding for a registered OAuth client as read back from the service; it has the same
 	/// field-plus-backing-struct layout as the request, plus audit fields.
 	/// </summary>
-	public sealed class OrgoAuthAppResponse : evteto.vapi.bindings.IStaticStructure {
+	public sealed class OrgoAuthAppResponse : vmware.vapi.bindings.IStaticStructure {
 
         // OrgoAuthAppResponseBuilder
 
@@ -575,7 +575,7 @@ namespace evteto.model {
         /// <summary>
         /// Created once per instance; _GetDataValue always refreshes and returns this same object.
         /// </summary>
-        private readonly evteto.vapi.data.StructValue __origStructValue;
+        private readonly vmware.vapi.data.StructValue __origStructValue;
 
         /// <summary>
         /// Constructor to create empty instance
@@ -588,7 +588,7 @@ namespace evteto.model {
         /// Construct instance from StructValue
         /// </summary>
         /// <param name="origStructValue">StructValue instance</param>
-        private OrgoAuthAppResponse(evteto.vapi.data.StructValue origStructValue) {
+        private OrgoAuthAppResponse(vmware.vapi.data.StructValue origStructValue) {
             // Rejects null here so that later calls never dereference a missing struct.
             if (origStructValue == null) {
                 throw new System.NullReferenceException();
@@ -597,32 +597,32 @@ namespace evteto.model {
         }
 
         // _GetType
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.orgoAuthAppResponse.Value;
         }
 
         // _GetDataValue
-        public evteto.vapi.data.StructValue _GetDataValue() {
-            __origStructValue.SetField("ownerOnlySecretRotation", evteto.vapi.bindings.BindingsUtil.ToDataValue(ownerOnlySecretRotation, _GetType().GetField("ownerOnlySecretRotation")));
-            __origStructValue.SetField("secretRotationExpirationInSeconds", evteto.vapi.bindings.BindingsUtil.ToDataValue(secretRotationExpirationInSeconds, _GetType().GetField("secretRotationExpirationInSeconds")));
-            __origStructValue.SetField("id", evteto.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
-            __origStructValue.SetField("refreshTokenTTL", evteto.vapi.bindings.BindingsUtil.ToDataValue(refreshTokenTTL, _GetType().GetField("refreshTokenTTL")));
-            __origStructValue.SetField("accessTokenTTL", evteto.vapi.bindings.BindingsUtil.ToDataValue(accessTokenTTL, _GetType().GetField("accessTokenTTL")));
-            __origStructValue.SetField("organizationId", evteto.vapi.bindings.BindingsUtil.ToDataValue(organizationId, _GetType().GetField("organizationId")));
-            __origStructValue.SetField("allowedOrgs", evteto.vapi.bindings.BindingsUtil.ToDataValue(allowedOrgs, _GetType().GetField("allowedOrgs")));
-            __origStructValue.SetField("grantTypes", evteto.vapi.bindings.BindingsUtil.ToDataValue(grantTypes, _GetType().GetField("grantTypes")));
-            __origStructValue.SetField("description", evteto.vapi.bindings.BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
-            __origStructValue.SetField("lastUpdatedAt", evteto.vapi.bindings.BindingsUtil.ToDataValue(lastUpdatedAt, _GetType().GetField("lastUpdatedAt")));
-            __origStructValue.SetField("createdAt", evteto.vapi.bindings.BindingsUtil.ToDataValue(createdAt, _GetType().GetField("createdAt")));
-            __origStructValue.SetField("displayName", evteto.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("displayName")));
-            __origStructValue.SetField("allowedScopes", evteto.vapi.bindings.BindingsUtil.ToDataValue(allowedScopes, _GetType().GetField("allowedScopes")));
-            __origStructValue.SetField("publicClient", evteto.vapi.bindings.BindingsUtil.ToDataValue(publicClient, _GetType().GetField("publicClient")));
-            __origStructValue.SetField("lastUpdatedBy", evteto.vapi.bindings.BindingsUtil.ToDataValue(lastUpdatedBy, _GetType().GetField("lastUpdatedBy")));
-            __origStructValue.SetField("createdBy", evteto.vapi.bindings.BindingsUtil.ToDataValue(createdBy, _GetType().GetField("createdBy")));
-            __origStructValue.SetField("forcePkce", evteto.vapi.bindings.BindingsUtil.ToDataValue(forcePkce, _GetType().GetField("forcePkce")));
-            __origStructValue.SetField("redirectUris", evteto.vapi.bindings.BindingsUtil.ToDataValue(redirectUris, _GetType().GetField("redirectUris")));
-            __origStructValue.SetField("allowOpenRedirectUris", evteto.vapi.bindings.BindingsUtil.ToDataValue(allowOpenRedirectUris, _GetType().GetField("allowOpenRedirectUris")));
-            __origStructValue.SetField("maxGroupsInIdToken", evteto.vapi.bindings.BindingsUtil.ToDataValue(maxGroupsInIdToken, _GetType().GetField("maxGroupsInIdToken")));
+        public vmware.vapi.data.StructValue _GetDataValue() {
+            __origStructValue.SetField("ownerOnlySecretRotation", vmware.vapi.bindings.BindingsUtil.ToDataValue(ownerOnlySecretRotation, _GetType().GetField("ownerOnlySecretRotation")));
+            __origStructValue.SetField("secretRotationExpirationInSeconds", vmware.vapi.bindings.BindingsUtil.ToDataValue(secretRotationExpirationInSeconds, _GetType().GetField("secretRotationExpirationInSeconds")));
+            __origStructValue.SetField("id", vmware.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
+            __origStructValue.SetField("refreshTokenTTL", vmware.vapi.bindings.BindingsUtil.ToDataValue(refreshTokenTTL, _GetType().GetField("refreshTokenTTL")));
+            __origStructValue.SetField("accessTokenTTL", vmware.vapi.bindings.BindingsUtil.ToDataValue(accessTokenTTL, _GetType().GetField("accessTokenTTL")));
+            __origStructValue.SetField("organizationId", vmware.vapi.bindings.BindingsUtil.ToDataValue(organizationId, _GetType().GetField("organizationId")));
+            __origStructValue.SetField("allowedOrgs", vmware.vapi.bindings.BindingsUtil.ToDataValue(allowedOrgs, _GetType().GetField("allowedOrgs")));
+            __origStructValue.SetField("grantTypes", vmware.vapi.bindings.BindingsUtil.ToDataValue(grantTypes, _GetType().GetField("grantTypes")));
+            __origStructValue.SetField("description", vmware.vapi.bindings.BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
+            __origStructValue.SetField("lastUpdatedAt", vmware.vapi.bindings.BindingsUtil.ToDataValue(lastUpdatedAt, _GetType().GetField("lastUpdatedAt")));
+            __origStructValue.SetField("createdAt", vmware.vapi.bindings.BindingsUtil.ToDataValue(createdAt, _GetType().GetField("createdAt")));
+            __origStructValue.SetField("displayName", vmware.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("displayName")));
+            __origStructValue.SetField("allowedScopes", vmware.vapi.bindings.BindingsUtil.ToDataValue(allowedScopes, _GetType().GetField("allowedScopes")));
+            __origStructValue.SetField("publicClient", vmware.vapi.bindings.BindingsUtil.ToDataValue(publicClient, _GetType().GetField("publicClient")));
+            __origStructValue.SetField("lastUpdatedBy", vmware.vapi.bindings.BindingsUtil.ToDataValue(lastUpdatedBy, _GetType().GetField("lastUpdatedBy")));
+            __origStructValue.SetField("createdBy", vmware.vapi.bindings.BindingsUtil.ToDataValue(createdBy, _GetType().GetField("createdBy")));
+            __origStructValue.SetField("forcePkce", vmware.vapi.bindings.BindingsUtil.ToDataValue(forcePkce, _GetType().GetField("forcePkce")));
+            __origStructValue.SetField("redirectUris", vmware.vapi.bindings.BindingsUtil.ToDataValue(redirectUris, _GetType().GetField("redirectUris")));
+            __origStructValue.SetField("allowOpenRedirectUris", vmware.vapi.bindings.BindingsUtil.ToDataValue(allowOpenRedirectUris, _GetType().GetField("allowOpenRedirectUris")));
+            __origStructValue.SetField("maxGroupsInIdToken", vmware.vapi.bindings.BindingsUtil.ToDataValue(maxGroupsInIdToken, _GetType().GetField("maxGroupsInIdToken")));
             return __origStructValue;
         }
 
@@ -634,31 +634,31 @@ namespace evteto.model {
         }
         
         // _HasTypeNameOf
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
             // Checks only the name of the backing struct, without refreshing its fields.
-            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
         // _ConvertTo
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return vmware.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
         }
 
         // Equals
         public override bool Equals(object obj) {
-            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+            return vmware.vapi.bindings.BindingsUtil.AreEqual(this, obj);
         }
 
         // GetHashCode
         public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+            return vmware.vapi.bindings.BindingsUtil.ComputeHashCode(this);
         }
 
         // ToString
         public override string ToString() {
             // Uses the backing struct as of the last refresh, so setter changes made after that do
             // not show until _GetDataValue runs.
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
         }
 
         /// <summary>

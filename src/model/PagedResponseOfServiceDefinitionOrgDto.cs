@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using evteto.vapi.bindings;
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
+using vmware.vapi.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
 
 
 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings;
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
+using vmware.vapi.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
 namespace evteto.model {
     /// <summary>
     /// Binding for the request that removes groups from an organization. Field values live in plain
@@ -84,7 +84,7 @@ namespace evteto.model {
             this.notifyUsersInGroups = notifyUsersInGroups;
         }
 
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.removeGroupsFromOrgRequest.Value;
         }
 
@@ -103,14 +103,14 @@ namespace evteto.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
             // The check reads the wrapped value without syncing first, so it depends only on the
             // struct name stored there, not on the field values.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return BindingsUtil.ConvertTo<T>((vmware.vapi.bindings.IStructure)this);
         }
 
         public override bool Equals(object obj) {

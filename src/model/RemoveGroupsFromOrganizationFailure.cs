@@ -1,7 +1,7 @@
 using System;
-using evteto.vapi.bindings;
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
+using vmware.vapi.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
 namespace evteto.model {
     /// <summary>
     /// One entry in a response's failures list: the identifier that could not be removed, an error
@@ -102,7 +102,7 @@ namespace evteto.model {
             this.message = message;
         }
 
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.removeGroupsFromOrganizationFailure.Value;
         }
 
@@ -121,13 +121,13 @@ namespace evteto.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
             // Compares only the struct name held by the wrapped value and does not sync fields.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return BindingsUtil.ConvertTo<T>((vmware.vapi.bindings.IStructure)this);
         }
 
         public override bool Equals(object obj) {

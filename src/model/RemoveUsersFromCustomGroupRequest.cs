@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings;
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
+using vmware.vapi.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
 namespace evteto.model {
     /// <summary>
     /// Request that removes users from a custom group by identifier, with an optional flag on
@@ -81,7 +81,7 @@ namespace evteto.model {
             this.notifyUsers = notifyUsers;
         }
 
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.removeUsersFromCustomGroupRequest.Value;
         }
 
@@ -97,13 +97,13 @@ namespace evteto.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
             // Reads only the wrapped struct name.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return BindingsUtil.ConvertTo<T>((vmware.vapi.bindings.IStructure)this);
         }
 
         public override bool Equals(object obj) {

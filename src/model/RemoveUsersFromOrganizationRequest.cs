@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings;
-using evteto.vapi.bindings.type;
-using evteto.vapi.data;
+using vmware.vapi.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.data;
 namespace evteto.model {
     /// <summary>
     /// Request that removes users from an organization, listed as ExtendedUsernameDto entries
@@ -60,7 +60,7 @@ namespace evteto.model {
             this.users = users;
         }
 
-        public evteto.vapi.bindings.type.StructType _GetType() {
+        public vmware.vapi.bindings.type.StructType _GetType() {
             return StructDefinitions.removeUsersFromOrganizationRequest.Value;
         }
 
@@ -76,13 +76,13 @@ namespace evteto.model {
             _GetType().Validate(_GetDataValue());
         }
 
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
+        public bool _HasTypeNameOf<T>() where T : vmware.vapi.bindings.IStructure {
             // Struct name check only; the field is not synced.
             return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
         }
 
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+        public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
+            return BindingsUtil.ConvertTo<T>((vmware.vapi.bindings.IStructure)this);
         }
 
         public override bool Equals(object obj) {

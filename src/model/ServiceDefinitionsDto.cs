@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using vmware.vapi.bindings.constant;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.structref;
 using vmware.vapi.bindings.type;
 using vmware.vapi.core;
 

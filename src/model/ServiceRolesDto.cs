@@ -2,9 +2,6 @@ namespace evteto.model {
 
     using System;
     using vmware.vapi.bindings;
-    using vmware.vapi.bindings.stub;
-    using vmware.vapi.bindings.structref;
-    using vmware.vapi.bindings.error;
     using vmware.vapi.core;
     using vmware.vapi.data;
     using vmware.vapi.protocol.client;

@@ -1,24 +1,11 @@
 using System;
 using Newtonsoft.Json.Linq;
-using com.vmware.cis;
-using com.vmware.vapi.std;
-using com.vmware.vapi.std.errors;
+using vmware.vapi.std;
+using vmware.vapi.std.errors;
 using vmware.vapi.core;
 using vmware.vapi.data;
-using vmware.vapi.lib.rest;
 using vmware.vapi.bindings;
-using vmware.vapi.bindings.content;
-using vmware.vapi.bindings.data;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.server;
-using vmware.vapi.bindings.stub;
 using vmware.vapi.bindings.type;
-using vmware.vapi.cis.authn;
-using vmware.vapi.data.serializers.cleanjson;
-using vmware.vapi.encodings;
-using vmware.vapi.encodings.gzip;
-using vmware.vapi.protocol;
-using vmware.vapi.rest;
 
 namespace evteto.model {
 /// <summary>

@@ -3,17 +3,10 @@ namespace evteto.model {
 using System;
 using System.Collections.Generic;
 
-using evteto.vapi.data;
-using evteto.vapi.bindings;
-using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.core;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.converter;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.rest;
+using vmware.vapi.data;
+using vmware.vapi.bindings;
+using vmware.vapi.bindings.type;
+using vmware.vapi.core;
 
 /// <remarks>
 /// SDK Based VCF:Installer Generated pre release

@@ -2,15 +2,10 @@ using System;
 using System.Linq;
 using vmware.vapi.bindings;
 using vmware.vapi.bindings.client;
-using vmware.vapi.bindings.error;
-using vmware.vapi.bindings.stub;
-using vmware.vapi.bindings.structom;
 using vmware.vapi.bindings.type;
 using vmware.vapi.data;
-using vmware.vapi.protocol;
 using vmware.vapi.protocol.client;
 using vmware.vapi.core;
-using vmware.vapi.lib;
 namespace evteto.model {
 /// <summary>
 /// Bindings specific structure class which represents the vmware.model.userProfileMetadataDto structure type.

@@ -1,6 +1,4 @@
-using com.vmware.vapi.bindings;
-using com.vmware.vapi.bindings.server;
-using com.vmware.vapi.bindings.stub;
+using vmware.vapi.bindings;
 
 namespace evteto.model {
     public partial class StructDefinitions { 

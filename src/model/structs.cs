@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using evteto.vapi.bindings;
-using evteto.vapi.data;
-using StructType = evteto.vapi.bindings.type.StructType;
+using vmware.vapi.bindings;
+using vmware.vapi.data;
+using StructType = vmware.vapi.bindings.type.StructType;
 
 namespace evteto.model {
 

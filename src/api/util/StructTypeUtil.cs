@@ -14,7 +14,7 @@ namespace evteto.api.util
         /// Count rises from 0 to 165. Entries already in the map are kept, not cleared. If any of
         /// them uses one of these names, the call fails with ArgumentException.
         /// </summary>
-        public static void PopulateCanonicalNameToStructTypeMap(Dictionary<String, evteto.vapi.bindings.type.StructType> mapping)
+        public static void PopulateCanonicalNameToStructTypeMap(Dictionary<String, vmware.vapi.bindings.type.StructType> mapping)
         {
              // This check comes before the first Add so a null map fails here with
              // ArgumentNullException. Without it, the first ContainsKey inside Add would fail with
@@ -210,7 +210,7 @@ namespace evteto.api.util
         /// ArgumentNullException for a null key. Every key passed in this file is a non-null
         /// literal.
         /// </summary>
-        private static void Add(Dictionary<String, evteto.vapi.bindings.type.StructType> mapping, String key, evteto.vapi.bindings.type.StructType structType)
+        private static void Add(Dictionary<String, vmware.vapi.bindings.type.StructType> mapping, String key, vmware.vapi.bindings.type.StructType structType)
         {
             // The explicit check lets the exception name the colliding key. Dictionary.Add would
             // also reject a duplicate, but its message would not say which structure name clashed.
