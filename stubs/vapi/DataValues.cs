@@ -52,6 +52,9 @@ namespace vmware.vapi.data {
         public OptionalValue(DataValue value) { Value = value; }
         public DataValue Value { get; }
         public bool IsSet => Value != null;
+
+        /// <summary>The value an optional holds; any other value as it is.</summary>
+        internal static DataValue Underlying(DataValue value) => value is OptionalValue o ? o.Value : value;
         internal override DataValue Copy() => new OptionalValue(Value?.Copy());
         public override bool Equals(object obj) => obj is OptionalValue o && Equals(o.Value, Value);
         public override int GetHashCode() => Value == null ? 17 : Value.GetHashCode();
@@ -96,6 +99,9 @@ namespace vmware.vapi.data {
         }
 
         public bool HasField(string fieldName) => fields.ContainsKey(fieldName);
+
+        /// <summary>The field's value, or null when the struct does not have it.</summary>
+        internal DataValue Find(string fieldName) => fields.TryGetValue(fieldName, out DataValue value) ? value : null;
 
         public DataValue GetField(string fieldName) {
             if (!fields.TryGetValue(fieldName, out DataValue value)) {

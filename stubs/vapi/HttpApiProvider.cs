@@ -58,7 +58,7 @@ namespace vmware.vapi.protocol.client {
                     return new VoidValue();
                 }
                 JToken json = Parse(body);
-                if (Unwrapped(output) is StringType && (json == null || json.Type != JTokenType.String)) {
+                if (OptionalType.Underlying(output) is StringType && (json == null || json.Type != JTokenType.String)) {
                     return new StringValue(body);
                 }
                 return JsonValues.FromJson(json, output);
@@ -95,10 +95,7 @@ namespace vmware.vapi.protocol.client {
             return request;
         }
 
-        private static DataValue Field(StructValue input, string name) {
-            DataValue value = input.HasField(name) ? input.GetField(name) : null;
-            return value is OptionalValue o ? o.Value : value;
-        }
+        private static DataValue Field(StructValue input, string name) => OptionalValue.Underlying(input.Find(name));
 
         /// <summary>The text of a plain value for a path, query or header; null when unset.</summary>
         private static string Text(DataValue value) {
@@ -110,11 +107,6 @@ namespace vmware.vapi.protocol.client {
                 case OptionalValue o: return Text(o.Value);
                 default: return null;
             }
-        }
-
-        private static IType Unwrapped(IType type) {
-            type = TypeReferenceImpl.Resolve(type);
-            return type is OptionalType o ? TypeReferenceImpl.Resolve(o.ElementType) : type;
         }
 
         private static JToken Parse(string body) {
@@ -131,39 +123,37 @@ namespace vmware.vapi.protocol.client {
         }
 
         /// <summary>
-        /// The declared standard error that fits the status (400 invalid request, 401
-        /// unauthenticated, 403 unauthorized, 404 not found, 409 concurrent change, else internal
-        /// server error); one that the operation does not declare becomes internal server error.
+        /// The standard errors by the status they fit, each with its exception; the last, internal
+        /// server error, also stands for any other status.
+        /// </summary>
+        private static readonly (int Status, Lazy<StructType> Type, Func<int, string, StructValue, Error> Create)[] StandardErrors = {
+            (400, StructDefinitions.invalidRequest, (s, m, v) => new InvalidRequest(s, m, v)),
+            (401, StructDefinitions.unauthenticated, (s, m, v) => new Unauthenticated(s, m, v)),
+            (403, StructDefinitions.unauthorized, (s, m, v) => new Unauthorized(s, m, v)),
+            (404, StructDefinitions.notFound, (s, m, v) => new NotFound(s, m, v)),
+            (409, StructDefinitions.concurrentChange, (s, m, v) => new ConcurrentChange(s, m, v)),
+            (500, StructDefinitions.internalServerError, (s, m, v) => new InternalServerError(s, m, v)),
+        };
+
+        /// <summary>
+        /// The declared standard error that fits the status; one that the operation does not
+        /// declare becomes internal server error.
         /// </summary>
         private static Error ToError(int status, string reason, string body, List<IType> errorTypes) {
-            string name;
-            switch (status) {
-                case 400: name = "invalid_request"; break;
-                case 401: name = "unauthenticated"; break;
-                case 403: name = "unauthorized"; break;
-                case 404: name = "not_found"; break;
-                case 409: name = "concurrent_change"; break;
-                default: name = "internal_server_error"; break;
-            }
-            const string prefix = "vmware.vapi.std.errors.";
-            bool declared = (errorTypes ?? new List<IType>()).Any(t => (TypeReferenceImpl.Resolve(t) as StructType)?.Name == prefix + name);
-            if (!declared) {
-                name = "internal_server_error";
+            var fallback = StandardErrors[StandardErrors.Length - 1];
+            var fit = StandardErrors.FirstOrDefault(e => e.Status == status);
+            string name = fit.Type?.Value.Name;
+            if (name == null || !(errorTypes ?? new List<IType>()).Any(t => (TypeReferenceImpl.Resolve(t) as StructType)?.Name == name)) {
+                fit = fallback;
+                name = fallback.Type.Value.Name;
             }
             JToken json = Parse(body);
             string message = (json as JObject)?["message"]?.ToString() ?? (json == null && !string.IsNullOrWhiteSpace(body) ? body : reason);
-            var value = new StructValue(prefix + name);
-            value.SetField("error_type", new OptionalValue(new StringValue(name.ToUpperInvariant())));
+            var value = new StructValue(name);
+            value.SetField("error_type", new OptionalValue(new StringValue(name.Substring(name.LastIndexOf('.') + 1).ToUpperInvariant())));
             value.SetField("messages", new OptionalValue(new ListValue(new DataValue[] { new StringValue(message) })));
             value.SetField("data", new OptionalValue(json is JObject ? JsonValues.FromJson(json, new DynamicStructType()) : null));
-            switch (name) {
-                case "invalid_request": return new InvalidRequest(status, message, value);
-                case "unauthenticated": return new Unauthenticated(status, message, value);
-                case "unauthorized": return new Unauthorized(status, message, value);
-                case "not_found": return new NotFound(status, message, value);
-                case "concurrent_change": return new ConcurrentChange(status, message, value);
-                default: return new InternalServerError(status, message, value);
-            }
+            return fit.Create(status, message, value);
         }
     }
 

@@ -55,13 +55,8 @@ namespace vmware.vapi.bindings {
         }
 
         internal object FromDataValue(DataValue value, IType type, Type target) {
-            type = TypeReferenceImpl.Resolve(type);
-            if (value is OptionalValue optional) {
-                value = optional.Value;
-            }
-            if (type is OptionalType optionalType) {
-                type = TypeReferenceImpl.Resolve(optionalType.ElementType);
-            }
+            type = OptionalType.Underlying(type);
+            value = OptionalValue.Underlying(value);
             if (value == null || type is VoidType) {
                 return null;
             }

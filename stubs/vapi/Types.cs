@@ -35,6 +35,12 @@ namespace vmware.vapi.bindings.type {
     public class OptionalType : IType {
         public OptionalType(IType elementType) { ElementType = elementType; }
         public IType ElementType { get; }
+
+        /// <summary>The resolved type, or the resolved element type of an optional.</summary>
+        internal static IType Underlying(IType type) {
+            type = TypeReferenceImpl.Resolve(type);
+            return type is OptionalType o ? TypeReferenceImpl.Resolve(o.ElementType) : type;
+        }
     }
 
     public class ListType : IType {
@@ -104,7 +110,7 @@ namespace vmware.vapi.bindings.type {
         public void Validate(StructValue value) {
             foreach (string name in FieldNames) {
                 IType type = fields[name];
-                DataValue field = value.HasField(name) ? value.GetField(name) : null;
+                DataValue field = value.Find(name);
                 bool unset = field == null || field is OptionalValue o && !o.IsSet;
                 if (unset && !(type is OptionalType)) {
                     throw new ArgumentException("Field '" + name + "' of struct '" + Name + "' is required but is not set");
@@ -116,13 +122,8 @@ namespace vmware.vapi.bindings.type {
         }
 
         private static void ValidateNested(IType type, DataValue value) {
-            type = TypeReferenceImpl.Resolve(type);
-            if (value is OptionalValue o) {
-                value = o.Value;
-            }
-            if (type is OptionalType opt) {
-                type = TypeReferenceImpl.Resolve(opt.ElementType);
-            }
+            type = OptionalType.Underlying(type);
+            value = OptionalValue.Underlying(value);
             if (value == null) {
                 return;
             }
