@@ -456,12 +456,11 @@ namespace evteto.model {
         }
 
         /// <summary>
-        /// The text is produced from the stored struct value, which holds field values only as of
-        /// the last _GetDataValue call; setters called since then are not shown until that method
-        /// runs again.
+        /// The text is produced from the freshly rebuilt data value, so it always shows the current
+        /// field values.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
 
     
