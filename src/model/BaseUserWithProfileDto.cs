@@ -489,11 +489,11 @@ namespace evteto.model {
         }
 
         /// <summary>
-        /// Reads the stored struct value, which holds the fields as of the last _GetDataValue call;
-        /// setters called since then are not reflected until that call runs again.
+        /// Reads the data value rebuilt from the current fields, so changes made through setters
+        /// are included.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
 
     
