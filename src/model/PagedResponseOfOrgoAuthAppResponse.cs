@@ -187,8 +187,8 @@ public sealed class PagedResponseOfOrgoAuthAppResponse: IStaticStructure {
     /// Converts the current instance to a human-readable string representation.
     /// </summary>
     public override string ToString() {
-        // The held struct value is passed as it stands, without syncing the local fields first.
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        // The fields are synced first, so the string shows the current values.
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     /// <summary>
