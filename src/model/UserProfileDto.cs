@@ -322,8 +322,8 @@ public sealed class UserProfileDto : vmware.vapi.bindings.IStaticStructure {
     }
 
     public override string ToString() {
-        // Shows the stored value as last written by _GetDataValue.
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        // Refreshes the stored value from the current fields, then shows it.
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
     /// <summary>
     /// The metadata object is passed by reference into every built instance.
