@@ -197,9 +197,7 @@ namespace evteto.model {
 
         // @Override
         public override String ToString() {
-            // Formatting goes through the backing value, so fields set since the last
-            // _GetDataValue call may not appear in the output.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -138,9 +138,7 @@ namespace evteto.model {
 
         // @Override
         public override String ToString() {
-            // Output comes from the backing value, which holds the fields as of the last
-            // conversion.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

@@ -293,9 +293,7 @@ namespace evteto.model {
 
         // @Override
         public override String ToString() {
-            // Built from the backing value, so it includes the token field as of the last
-            // conversion.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

@@ -113,7 +113,7 @@ namespace evteto.model {
 
         // @Override
         public override String ToString() {
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

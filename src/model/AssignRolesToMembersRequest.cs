@@ -191,9 +191,7 @@ namespace evteto.model {
         /// Prints underlying struct value.
         /// </summary>
         public override String ToString() {
-            // The stored struct is printed as it stands. Its fields change only when _GetDataValue
-            // runs, so property changes made after that call are not shown.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
         
         private static StructValue CreateEmptyStructValue() {

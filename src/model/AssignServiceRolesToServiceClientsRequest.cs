@@ -181,9 +181,7 @@ namespace evteto.model {
         /// Prints underlying struct value.
         /// </summary>
         public override String ToString() {
-            // Shows the stored struct, which reflects the properties only as of the last
-            // _GetDataValue call.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
         
         private static StructValue CreateEmptyStructValue() {

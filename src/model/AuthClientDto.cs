@@ -281,9 +281,7 @@ namespace evteto.model {
         /// Prints underlying struct value.
         /// </summary>
         public override String ToString() {
-            // Prints the stored struct. After _GetDataValue has run, this includes the secret
-            // field.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
         
         private static StructValue CreateEmptyStructValue() {

@@ -159,8 +159,7 @@ namespace evteto.model {
         /// Prints underlying struct value.
         /// </summary>
         public override String ToString() {
-            // Prints the stored struct as of the last _GetDataValue call.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
         
         private static StructValue CreateEmptyStructValue() {

@@ -135,9 +135,7 @@ namespace evteto.model {
         /// Prints underlying struct value.
         /// </summary>
         public override String ToString() {
-            // Prints the stored struct, which reflects name only as of the last _GetDataValue
-            // call.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
         
         private static StructValue CreateEmptyStructValue() {

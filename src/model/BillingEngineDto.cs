@@ -162,10 +162,10 @@ namespace evteto.model {
         }
 
         /// <summary>
-        /// Reads the stored struct value, which changes only when _GetDataValue runs.
+        /// Reads the struct value refreshed from the current fields.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
 
     

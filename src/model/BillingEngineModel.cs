@@ -149,10 +149,10 @@ namespace evteto.model {
         }
 
         /// <summary>
-        /// Shows the stored value, which holds fields only as of the last _GetDataValue call.
+        /// Shows the stored value, refreshed from the current fields first.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
 
     

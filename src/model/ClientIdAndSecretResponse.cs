@@ -149,11 +149,11 @@ namespace evteto.model {
         }
 
         /// <summary>
-        /// The text comes from the stored struct value, so once _GetDataValue has run it includes
+        /// The text comes from the struct value refreshed from the current fields, so it includes
         /// clientSecret in plain form.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
 
     

@@ -169,11 +169,11 @@ namespace evteto.model {
         }
 
         /// <summary>
-        /// The text comes from the stored struct value, which includes newClientSecret once
-        /// _GetDataValue has run.
+        /// The text comes from the struct value refreshed from the current fields, which includes
+        /// newClientSecret.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
 
     

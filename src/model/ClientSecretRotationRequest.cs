@@ -171,7 +171,7 @@ namespace evteto.model {
         /// The text comes from the stored struct value, which may include the new secret.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
 
     

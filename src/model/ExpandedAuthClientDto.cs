@@ -171,7 +171,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

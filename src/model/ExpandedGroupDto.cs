@@ -330,9 +330,7 @@ namespace evteto.model {
         /// <summary>Returns the string representation of the ExpandedGroupDto
         /// instance</summary>
         public override string ToString() {
-            // Printing uses the held wire value; if no sync has run since the last setter call,
-            // what is printed may differ from the current members.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -212,8 +212,7 @@ namespace evteto.model {
         /// <summary>Returns the string representation of the ExpandedTypedUserDto
         /// instance</summary>
         public override string ToString() {
-            // Prints the held wire value, which reflects the members only as of the last sync.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -132,8 +132,7 @@ namespace evteto.model {
         /// <summary>Returns the string representation of the
         /// GetApiTokenDetailsRequest instance</summary>
         public override string ToString() {
-            // Output comes from the held wire value, which holds the token after any sync.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -271,8 +271,7 @@ namespace evteto.model {
         /// <summary>Returns the string representation of the GroupDto
         /// instance</summary>
         public override string ToString() {
-            // Prints the held wire value, current only as of the last sync.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -180,11 +180,10 @@ public static readonly string ACCESS_STATE_ACCESS_REVOKED = "ACCESS_REVOKED";
 	        }
 
 	        /// <summary>
-	        /// The text comes from the stored struct value, so setter calls made after the last
-	        /// export may not appear.
+	        /// The text comes from the struct value refreshed from the current fields.
 	        /// </summary>
 	        override public string ToString() {
-	            return BindingsUtil.ConvertToString(this, __origStructValue);
+	            return BindingsUtil.ConvertToString(this, _GetDataValue());
 	        }
 
 	        private static StructValue CreateEmptyStructValue() {

@@ -145,7 +145,7 @@ namespace evteto.model {
         /// if the validation of any of the fields of the structure fails.
         /// </exception>
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

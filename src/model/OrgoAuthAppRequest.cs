@@ -553,9 +553,7 @@ namespace evteto.model {
 
         // ToString
         public override string ToString() {
-            // Formats from the backing struct, which reflects field values only as of the last
-            // _GetDataValue call.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -656,9 +656,7 @@ namespace evteto.model {
 
         // ToString
         public override string ToString() {
-            // Uses the backing struct as of the last refresh, so setter changes made after that do
-            // not show until _GetDataValue runs.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -303,12 +303,11 @@ namespace evteto.model {
 	        }
 
 	        /// <summary>
-	        /// Rendering goes through the stored struct value, which is refreshed only by
-	        /// _GetDataValue. The text can lag behind setters called after the last export, and it
-	        /// can include the secret.
+	        /// Rendering goes through the struct value refreshed from the current fields, so it can
+	        /// include the secret.
 	        /// </summary>
 	        override public string ToString() {
-	            return BindingsUtil.ConvertToString(this, __origStructValue);
+	            return BindingsUtil.ConvertToString(this, _GetDataValue());
 	        }
 
 	        /// <summary>

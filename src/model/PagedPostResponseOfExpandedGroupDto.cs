@@ -148,7 +148,7 @@ namespace evteto.model {
 	        }
 
 	        override public string ToString() {
-	            return BindingsUtil.ConvertToString(this, __origStructValue);
+	            return BindingsUtil.ConvertToString(this, _GetDataValue());
 	        }
 
 	        private static StructValue CreateEmptyStructValue() {

@@ -224,11 +224,10 @@ namespace evteto.model {
         }
         
         /// <summary>
-        /// Formats from the stored struct value. Fields that have been set but not yet synced by
-        /// _GetDataValue may not appear.
+        /// Formats from the struct value refreshed from the current fields.
         /// </summary>
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -211,9 +211,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // Reads the stored struct value, which may lag behind the setters until _GetDataValue
-            // runs.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static vmware.vapi.data.StructValue CreateEmptyStructValue() {

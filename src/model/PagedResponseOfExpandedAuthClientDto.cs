@@ -210,9 +210,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // The output comes from the stored struct value, which is refreshed only by
-            // _GetDataValue.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static vmware.vapi.data.StructValue CreateEmptyStructValue() {

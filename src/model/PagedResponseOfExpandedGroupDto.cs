@@ -211,8 +211,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // Formats the stored struct value, which can be stale until _GetDataValue is called.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static vmware.vapi.data.StructValue CreateEmptyStructValue() {

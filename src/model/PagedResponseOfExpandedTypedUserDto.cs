@@ -209,8 +209,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // Reads the stored struct value, which is current only after _GetDataValue.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static vmware.vapi.data.StructValue CreateEmptyStructValue() {

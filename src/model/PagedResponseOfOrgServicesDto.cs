@@ -187,8 +187,7 @@ public sealed class PagedResponseOfOrgServicesDto: IStaticStructure {
     /// Converts the current instance to a human-readable string representation.
     /// </summary>
     public override string ToString() {
-        // The held struct value is passed as it stands, without syncing the local fields first.
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     /// <summary>

@@ -173,8 +173,7 @@ namespace evteto.model {
         /// </summary>
         public override string
         ToString() {
-            // Prints from the backing struct, which may lag behind members not yet synced.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

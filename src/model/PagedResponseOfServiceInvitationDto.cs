@@ -170,8 +170,7 @@ namespace evteto.model {
         /// </summary>
         public override string
         ToString() {
-            // Text comes from the backing struct and can lag behind unsynced members.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

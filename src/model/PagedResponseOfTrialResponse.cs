@@ -167,8 +167,7 @@ namespace evteto.model {
         /// </summary>
         public override string
         ToString() {
-            // Output is based on the backing struct and may miss unsynced member changes.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -142,8 +142,7 @@ namespace evteto.model {
         /// </summary>
         public override string
         ToString() {
-            // Text is taken from the possibly stale struct.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

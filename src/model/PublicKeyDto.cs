@@ -156,8 +156,7 @@ namespace evteto.model {
         /// </summary>
         public override string
         ToString() {
-            // Output comes from the backing struct, which may be stale.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

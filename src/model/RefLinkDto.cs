@@ -127,8 +127,7 @@ namespace evteto.model {
         /// </summary>
         public override string
         ToString() {
-            // Printed from the backing struct, which may lag behind the member.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -124,9 +124,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            // The wrapped value is passed without syncing, so recent setter calls may not show
-            // until _GetDataValue has run.
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

@@ -140,9 +140,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            // Output reflects the wrapped value as last synced, so call _GetDataValue first to see
-            // current fields.
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

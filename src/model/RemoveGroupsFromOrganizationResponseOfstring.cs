@@ -142,8 +142,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            // Prints from the wrapped value as last synced, not from the live fields.
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

@@ -94,8 +94,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            // Shows the wrapped value as last synced.
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

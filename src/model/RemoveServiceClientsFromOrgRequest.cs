@@ -118,8 +118,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            // Reflects the last sync, not necessarily the current field values.
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

@@ -117,7 +117,7 @@ namespace evteto.model
         }
         public override string ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
 
         private static vmware.vapi.data.StructValue CreateEmptyStructValue()

@@ -428,7 +428,7 @@ public sealed class ServiceAccessGrantTaskDto : vmware.vapi.bindings.IStaticStru
     public override string ToString() {
         // Formatting goes through the backing struct as well, so wire fields that are not modelled
         // here can appear in the output.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     /// <summary>

@@ -246,7 +246,7 @@ public sealed class ServiceDef : vmware.vapi.bindings.IStaticStructure {
     }
 
     public override string ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static vmware.vapi.data.StructValue CreateEmptyStructValue() {

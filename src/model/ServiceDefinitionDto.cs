@@ -562,11 +562,11 @@ namespace evteto.model {
         }
 
         /// <summary>
-        /// The text form is produced from this instance together with the preserved struct value as
-        /// it stands at the time of the call.
+        /// The text form is produced from this instance together with the preserved struct value,
+        /// refreshed from the current fields.
         /// </summary>
         public override String ToString() {
-          return BindingsUtil.ConvertToString(this, __origStructValue);
+          return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         // Creates an empty struct value with the expected type name

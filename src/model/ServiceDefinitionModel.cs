@@ -937,9 +937,7 @@ namespace evteto.model {
         /// </summary>
         /// <returns>String representation of the object.</returns>
         public override string ToString() {
-            // The stored structure is passed as it is at this moment. Typed values set since the
-            // last _GetDataValue call are handled by the utility, not refreshed here.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -305,9 +305,7 @@ namespace evteto.model {
         /// </summary>
         /// <returns>String representation of the object.</returns>
         public override string ToString() {
-            // The stored structure is passed in its current state, without refreshing it from the
-            // typed fields first.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

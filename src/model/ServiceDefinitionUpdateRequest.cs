@@ -607,9 +607,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            // The string form is built from the backing StructValue, which can lag behind the
-            // typed fields until _GetDataValue has run.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

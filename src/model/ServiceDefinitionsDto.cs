@@ -707,7 +707,7 @@ namespace evteto.model {
         /// </summary>
         public override string ToString()
         {
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue()

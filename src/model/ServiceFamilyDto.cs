@@ -233,9 +233,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            // The text comes from the backing StructValue, which may not yet hold recent setter
-            // changes.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

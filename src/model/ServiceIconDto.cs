@@ -159,7 +159,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

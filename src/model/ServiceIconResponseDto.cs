@@ -207,9 +207,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            // The text is built from the backing value, which reflects the fields only as of the
-            // last conversion.
-            return BindingsUtil.ConvertToString(this, __origStructValue);
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

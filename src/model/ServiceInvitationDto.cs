@@ -206,7 +206,7 @@ namespace evteto.model {
         /// <summary>Returns the string representation of the ServiceInvitationDto
         /// instance</summary>
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

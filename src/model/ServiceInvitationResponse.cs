@@ -441,7 +441,7 @@ namespace evteto.model {
         /// Copies every field into the shared struct value and overwrites what was there before. A
         /// field left unset is written as whatever ToDataValue produces for null, so an unset field
         /// never keeps an earlier value. The returned object is the instance's own backing struct.
-        /// A caller that changes it also changes what later ToString and _HasTypeNameOf calls see.
+        /// A caller that changes it also changes what later _HasTypeNameOf calls see.
         /// </summary>
         public vmware.vapi.data.StructValue _GetDataValue() {
             __origStructValue.SetField("isFundMandatory",
@@ -517,9 +517,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // Prints from the backing struct. Fields set after the last _GetDataValue or _Validate
-            // may not appear until one of those runs again.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
         
         private static vmware.vapi.data.StructValue CreateEmptyStructValue() {

@@ -246,8 +246,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // Uses the backing struct for output, so unrefreshed field changes are not shown.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
         
         private static vmware.vapi.data.StructValue CreateEmptyStructValue() {

@@ -352,7 +352,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
         
         private static vmware.vapi.data.StructValue CreateEmptyStructValue() {

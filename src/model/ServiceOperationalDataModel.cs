@@ -131,7 +131,7 @@ public sealed class ServiceOperationalDataModel : vmware.vapi.bindings.IStaticSt
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static vmware.vapi.data.StructValue CreateEmptyStructValue()  {

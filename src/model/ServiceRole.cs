@@ -161,7 +161,7 @@ public sealed class ServiceRole : vmware.vapi.bindings.IStaticStructure, vmware.
 
     public override String ToString() {
         // Builds the text from the stored struct value passed here as well as from this object.
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static vmware.vapi.data.StructValue CreateEmptyStructValue()  {

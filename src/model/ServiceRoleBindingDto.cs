@@ -104,7 +104,7 @@ public sealed class ServiceRoleBindingDto : vmware.vapi.bindings.IStaticStructur
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static vmware.vapi.data.StructValue CreateEmptyStructValue()  {

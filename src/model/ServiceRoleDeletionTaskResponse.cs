@@ -148,7 +148,7 @@ public sealed class ServiceRoleDeletionTaskResponse : vmware.vapi.bindings.IStat
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static vmware.vapi.data.StructValue CreateEmptyStructValue()  {

@@ -172,7 +172,7 @@ public sealed class ServiceRoleDto : vmware.vapi.bindings.IStaticStructure, vmwa
     }
 
     public override String ToString() {
-        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static vmware.vapi.data.StructValue CreateEmptyStructValue()  {

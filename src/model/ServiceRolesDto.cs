@@ -156,9 +156,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // The text comes from the stored value and this instance, so fields set after the last
-            // _GetDataValue may not match what it shows.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

@@ -137,7 +137,7 @@ public sealed class ServiceSeller
     /// the elements in the struct.
     /// </summary>
     public override string ToString() {
-      return BindingsUtil.ConvertToString(this, __origStructValue);
+      return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static StructValue CreateEmptyStructValue() {

@@ -145,7 +145,7 @@ public sealed class ServiceUrlsDto
     /// the elements in the struct.
     /// </summary>
     public override string ToString() {
-      return BindingsUtil.ConvertToString(this, __origStructValue);
+      return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static StructValue CreateEmptyStructValue() {

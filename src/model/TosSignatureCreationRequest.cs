@@ -208,7 +208,7 @@ namespace evteto.model {
         }
 
         public override String ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static vmware.vapi.data.StructValue CreateEmptyStructValue() {

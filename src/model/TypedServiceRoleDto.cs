@@ -189,9 +189,9 @@ public sealed class TypedServiceRoleDto : IStaticStructure {
     /// unit-testing easier.
     /// </remarks>
     public override String ToString() {
-        // Output is built from the backing struct value, which holds the last synced field values
+        // Output is built from the backing struct value, which holds the current field values
         // and any extra fields carried over from deserialization.
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static StructValue CreateEmptyStructValue() {

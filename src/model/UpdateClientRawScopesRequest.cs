@@ -133,7 +133,7 @@ public sealed class UpdateClientRawScopesRequest : IStaticStructure {
     /// unit-testing easier.
     /// </remarks>
     public override String ToString() {
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static StructValue CreateEmptyStructValue() {

@@ -134,7 +134,7 @@ public sealed class UpdateClientServicesScopesRequest : IStaticStructure {
     /// unit-testing easier.
     /// </remarks>
     public override String ToString() {
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static StructValue CreateEmptyStructValue() {

@@ -132,7 +132,7 @@ public sealed class UpdateCustomGroupRequest : IStaticStructure {
     /// unit-testing easier.
     /// </remarks>
     public override String ToString() {
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static StructValue CreateEmptyStructValue() {

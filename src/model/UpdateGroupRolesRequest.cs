@@ -157,7 +157,7 @@ public sealed class UpdateGroupRolesRequest : IStaticStructure {
     /// unit-testing easier.
     /// </remarks>
     public override String ToString() {
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
 
     private static StructValue CreateEmptyStructValue() {

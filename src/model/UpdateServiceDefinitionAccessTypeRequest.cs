@@ -164,7 +164,7 @@ namespace evteto.model
         /// <return>string representation of this structure</return>
         public override String ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static vmware.vapi.data.StructValue CreateEmptyStructValue()

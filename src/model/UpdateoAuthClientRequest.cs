@@ -208,8 +208,8 @@ namespace evteto.model
                                 _GetType().GetField("refreshTokenTTL")));
             __origStructValue.SetField("redirectUris", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) redirectUris,  
                                 _GetType().GetField("redirectUris")));
-            // The secret goes into the shared backing value, and ToString prints that value. After
-            // a conversion, the rotated secret can therefore show up in string output.
+            // The secret goes into the shared backing value, and ToString prints that value, so the
+            // rotated secret shows up in string output.
             __origStructValue.SetField("secret", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) secret,  
                                 _GetType().GetField("secret")));
             // Nothing converts units here: the value is sent exactly as given, in seconds. For
@@ -266,7 +266,7 @@ namespace evteto.model
         /// <return>string representation of this structure</return>
         public override String ToString()
         {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static vmware.vapi.data.StructValue CreateEmptyStructValue()

@@ -371,10 +371,10 @@ namespace evteto.model {
         }
 
         /// <summary>
-        /// Formats from the stored StructValue, whose fields reflect the last _GetDataValue call.
+        /// Formats from the stored StructValue, refreshed from the current fields first.
         /// </summary>
         public override string ToString() {
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         /// <summary>

@@ -157,8 +157,7 @@ public sealed class UserOrgInfo : vmware.vapi.bindings.IStaticStructure {
     }
 
     public override string ToString() {
-        // Shows the stored value as last written by _GetDataValue.
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
     /// <summary>
     /// Lists given to this builder are passed by reference into every instance it builds.

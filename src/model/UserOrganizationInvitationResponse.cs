@@ -461,9 +461,7 @@ public sealed class UserOrganizationInvitationResponse : vmware.vapi.bindings.IS
     }
 
     public override string ToString() {
-        // Passes the stored value as it stands. That value reflects field changes only after
-        // _GetDataValue has copied them in.
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
     /// <summary>
     /// Collects values and then builds a new instance with them. Lists are passed through by

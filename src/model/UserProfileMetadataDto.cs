@@ -92,8 +92,7 @@ public sealed class UserProfileMetadataDto : vmware.vapi.bindings.IStaticStructu
     }
 
     public override string ToString() {
-        // Shows the stored value as last written by _GetDataValue.
-        return BindingsUtil.ConvertToString(this, __origStructValue);
+        return BindingsUtil.ConvertToString(this, _GetDataValue());
     }
     public sealed class Builder {
         private System.Nullable<System.Int64> acknowledgeAccountLinkingMessage;

@@ -108,9 +108,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // The backing struct is not refreshed first, so recent setter changes may not show in
-            // the text.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
         
         /// <summary>

@@ -207,9 +207,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // The backing struct is not refreshed, so fields set since the last _GetDataValue call
-            // may be missing.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
         
         /// <summary>

@@ -134,9 +134,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // The backing struct is passed as it stands, not refreshed through _GetDataValue, so
-            // fields set since the last refresh may be missing from the text.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
         
         /// <summary>

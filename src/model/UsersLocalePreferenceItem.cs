@@ -139,9 +139,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // Uses the backing struct as it stands, so setter changes made since the last refresh
-            // may be missing.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
         
         /// <summary>

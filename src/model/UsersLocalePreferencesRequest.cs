@@ -110,9 +110,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // Shows the backing struct without refreshing it, so recent setter changes may not
-            // appear.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
         
         /// <summary>

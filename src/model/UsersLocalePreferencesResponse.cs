@@ -114,8 +114,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // The backing struct is shown without a refresh, so unflushed changes may be missing.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
         
         /// <summary>

@@ -234,8 +234,7 @@ namespace evteto.model {
         }
         
         public override string ToString() {
-            // Shows the backing struct without a refresh, so recent setter changes may be missing.
-            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this.__origStructValue);
+            return vmware.vapi.bindings.BindingsUtil.ConvertToString(this, this._GetDataValue());
         }
         
         /// <summary>

@@ -106,11 +106,10 @@ namespace evteto.model {
         }
 
         /// <summary>
-        /// Formats using the stored value, which reflects member changes only after _GetDataValue
-        /// has copied them in.
+        /// Formats using the stored value, refreshed from the current members first.
         /// </summary>
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         /// <summary>
@@ -223,7 +222,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {
@@ -330,7 +329,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {
@@ -505,7 +504,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {
@@ -699,7 +698,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {
@@ -943,7 +942,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, __origStructValue);
+            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {
