@@ -48,6 +48,15 @@ public class ModelTests {
     }
 
     [Fact]
+    public void ToStringShowsTheFieldsAsTheyAreNow() {
+        GroupDto group = new GroupDto.Builder().SetId("g-1").Build();
+        Assert.Contains("id=\"g-1\"", group.ToString());
+
+        group.SetId("g-2");
+        Assert.Contains("id=\"g-2\"", group.ToString());
+    }
+
+    [Fact]
     public void ModelWithDoubleUnderscoreMembersConvertsToItsStructAndBack() {
         OrganizationDto org = new OrganizationDto.Builder().SetDisplayName("Org").SetRefLink("/orgs/o-1")
             .SetMetadata(new Dictionary<string, string> { { "tier", "gold" } }).Build();
