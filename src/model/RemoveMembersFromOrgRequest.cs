@@ -82,7 +82,7 @@ namespace evteto.model {
         }
 
         public T _ConvertTo<T>() where T : vmware.vapi.bindings.IStructure {
-            return BindingsUtil.ConvertTo<T>((vmware.vapi.bindings.IStructure)this);
+            return BindingsUtil.ConvertTo<T>(this);
         }
 
         public override bool Equals(object obj) {
@@ -94,7 +94,7 @@ namespace evteto.model {
         }
 
         public override string ToString() {
-            return BindingsUtil.ConvertToString((IStaticStructure)this, _GetDataValue());
+            return BindingsUtil.ConvertToString(this, _GetDataValue());
         }
 
         private static StructValue CreateEmptyStructValue() {

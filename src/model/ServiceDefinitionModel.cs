@@ -858,34 +858,34 @@ namespace evteto.model {
             // that instance. Repeated calls overwrite the earlier values rather than building a
             // new structure. Wire names here are lower-case with hyphens and must match the names
             // in the shared definition exactly, or GetField will not find the field type.
-            this.__origStructValue.SetField("campaign-id", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)campaignId, _GetType().GetField("campaign-id")));
-            this.__origStructValue.SetField("health-check-path", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)healthCheckPath, _GetType().GetField("health-check-path")));
-            this.__origStructValue.SetField("gated", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)gated, _GetType().GetField("gated")));
-            this.__origStructValue.SetField("product-identifier", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)productIdentifier, _GetType().GetField("product-identifier")));
-            this.__origStructValue.SetField("trial-period", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)trialPeriod, _GetType().GetField("trial-period")));
-            this.__origStructValue.SetField("subscription-lifecycle-event-handlers", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)subscriptionLifecycleEventHandlers, _GetType().GetField("subscription-lifecycle-event-handlers")));
-            this.__origStructValue.SetField("service-urls", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)serviceUrls, _GetType().GetField("service-urls")));
-            this.__origStructValue.SetField("service-icon", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)serviceIcon, _GetType().GetField("service-icon")));
-            this.__origStructValue.SetField("service-svg-icon", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)serviceSvgIcon, _GetType().GetField("service-svg-icon")));
-            this.__origStructValue.SetField("org-id", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)orgId, _GetType().GetField("org-id")));
-            this.__origStructValue.SetField("subscription-status-change-notification-url", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)subscriptionStatusChangeNotificationUrl, _GetType().GetField("subscription-status-change-notification-url")));
-            this.__origStructValue.SetField("order-created-notify-url", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)orderCreatedNotifyUrl, _GetType().GetField("order-created-notify-url")));
+            this.__origStructValue.SetField("campaign-id", vmware.vapi.bindings.BindingsUtil.ToDataValue(campaignId, _GetType().GetField("campaign-id")));
+            this.__origStructValue.SetField("health-check-path", vmware.vapi.bindings.BindingsUtil.ToDataValue(healthCheckPath, _GetType().GetField("health-check-path")));
+            this.__origStructValue.SetField("gated", vmware.vapi.bindings.BindingsUtil.ToDataValue(gated, _GetType().GetField("gated")));
+            this.__origStructValue.SetField("product-identifier", vmware.vapi.bindings.BindingsUtil.ToDataValue(productIdentifier, _GetType().GetField("product-identifier")));
+            this.__origStructValue.SetField("trial-period", vmware.vapi.bindings.BindingsUtil.ToDataValue(trialPeriod, _GetType().GetField("trial-period")));
+            this.__origStructValue.SetField("subscription-lifecycle-event-handlers", vmware.vapi.bindings.BindingsUtil.ToDataValue(subscriptionLifecycleEventHandlers, _GetType().GetField("subscription-lifecycle-event-handlers")));
+            this.__origStructValue.SetField("service-urls", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceUrls, _GetType().GetField("service-urls")));
+            this.__origStructValue.SetField("service-icon", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceIcon, _GetType().GetField("service-icon")));
+            this.__origStructValue.SetField("service-svg-icon", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceSvgIcon, _GetType().GetField("service-svg-icon")));
+            this.__origStructValue.SetField("org-id", vmware.vapi.bindings.BindingsUtil.ToDataValue(orgId, _GetType().GetField("org-id")));
+            this.__origStructValue.SetField("subscription-status-change-notification-url", vmware.vapi.bindings.BindingsUtil.ToDataValue(subscriptionStatusChangeNotificationUrl, _GetType().GetField("subscription-status-change-notification-url")));
+            this.__origStructValue.SetField("order-created-notify-url", vmware.vapi.bindings.BindingsUtil.ToDataValue(orderCreatedNotifyUrl, _GetType().GetField("order-created-notify-url")));
             // Lists are converted element by element using the list field type from the
             // definition. A null list is passed to the converter as null.
-            this.__origStructValue.SetField("service-roles", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)serviceRoles, _GetType().GetField("service-roles")));
-            this.__origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)name, _GetType().GetField("name")));
-            this.__origStructValue.SetField("display-name", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)displayName, _GetType().GetField("display-name")));
-            this.__origStructValue.SetField("beta", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)beta, _GetType().GetField("beta")));
-            this.__origStructValue.SetField("sellers", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)sellers, _GetType().GetField("sellers")));
-            this.__origStructValue.SetField("service-nav-bar-icon", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)serviceNavBarIcon, _GetType().GetField("service-nav-bar-icon")));
-            this.__origStructValue.SetField("service-type", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)serviceType, _GetType().GetField("service-type")));
-            this.__origStructValue.SetField("visible", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)visible, _GetType().GetField("visible")));
+            this.__origStructValue.SetField("service-roles", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceRoles, _GetType().GetField("service-roles")));
+            this.__origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+            this.__origStructValue.SetField("display-name", vmware.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("display-name")));
+            this.__origStructValue.SetField("beta", vmware.vapi.bindings.BindingsUtil.ToDataValue(beta, _GetType().GetField("beta")));
+            this.__origStructValue.SetField("sellers", vmware.vapi.bindings.BindingsUtil.ToDataValue(sellers, _GetType().GetField("sellers")));
+            this.__origStructValue.SetField("service-nav-bar-icon", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceNavBarIcon, _GetType().GetField("service-nav-bar-icon")));
+            this.__origStructValue.SetField("service-type", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceType, _GetType().GetField("service-type")));
+            this.__origStructValue.SetField("visible", vmware.vapi.bindings.BindingsUtil.ToDataValue(visible, _GetType().GetField("visible")));
             // The long description is required by the builder constructor but is converted like
             // any other field. Its presence is checked only by the runtime validation.
-            this.__origStructValue.SetField("desc-long", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)descLong, _GetType().GetField("desc-long")));
-            this.__origStructValue.SetField("operational-data", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)operationalData, _GetType().GetField("operational-data")));
-            this.__origStructValue.SetField("primary", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)primary, _GetType().GetField("primary")));
-            this.__origStructValue.SetField("supported-billing-engines", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)supportedBillingEngines, _GetType().GetField("supported-billing-engines")));
+            this.__origStructValue.SetField("desc-long", vmware.vapi.bindings.BindingsUtil.ToDataValue(descLong, _GetType().GetField("desc-long")));
+            this.__origStructValue.SetField("operational-data", vmware.vapi.bindings.BindingsUtil.ToDataValue(operationalData, _GetType().GetField("operational-data")));
+            this.__origStructValue.SetField("primary", vmware.vapi.bindings.BindingsUtil.ToDataValue(primary, _GetType().GetField("primary")));
+            this.__origStructValue.SetField("supported-billing-engines", vmware.vapi.bindings.BindingsUtil.ToDataValue(supportedBillingEngines, _GetType().GetField("supported-billing-engines")));
             // The returned structure is the object's own backing store, so a caller that modifies
             // it also changes what this object serialises next time.
             return __origStructValue;

@@ -252,13 +252,13 @@ namespace evteto.model {
             // Unlike the service model, these wire names are camelCase. They must match the
             // definition exactly for GetField to resolve the field type. Each call overwrites the
             // same stored structure and returns it.
-            this.__origStructValue.SetField("displayName", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)displayName, _GetType().GetField("displayName")));
-            this.__origStructValue.SetField("orgId", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)orgId, _GetType().GetField("orgId")));
-            this.__origStructValue.SetField("parentOrgId", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)parentOrgId, _GetType().GetField("parentOrgId")));
-            this.__origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)name, _GetType().GetField("name")));
+            this.__origStructValue.SetField("displayName", vmware.vapi.bindings.BindingsUtil.ToDataValue(displayName, _GetType().GetField("displayName")));
+            this.__origStructValue.SetField("orgId", vmware.vapi.bindings.BindingsUtil.ToDataValue(orgId, _GetType().GetField("orgId")));
+            this.__origStructValue.SetField("parentOrgId", vmware.vapi.bindings.BindingsUtil.ToDataValue(parentOrgId, _GetType().GetField("parentOrgId")));
+            this.__origStructValue.SetField("name", vmware.vapi.bindings.BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
             // The metadata is converted as a string-to-string map. A null dictionary is passed to
             // the converter as null.
-            this.__origStructValue.SetField("metadata", vmware.vapi.bindings.BindingsUtil.ToDataValue((object)metadata, _GetType().GetField("metadata")));
+            this.__origStructValue.SetField("metadata", vmware.vapi.bindings.BindingsUtil.ToDataValue(metadata, _GetType().GetField("metadata")));
             return __origStructValue;
         }
 

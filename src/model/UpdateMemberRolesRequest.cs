@@ -94,11 +94,11 @@ namespace evteto.model
             // The field names here must match the names declared in
             // StructDefinitions.updateMemberRolesRequest, since GetField looks each one up by
             // name.
-            __origStructValue.SetField("organizationRoles", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) organizationRoles,  
+            __origStructValue.SetField("organizationRoles", vmware.vapi.bindings.BindingsUtil.ToDataValue(organizationRoles,  
                                 _GetType().GetField("organizationRoles")));
             // The list is passed by reference, so changes made to it after the setter call still
             // appear in the next conversion.
-            __origStructValue.SetField("serviceRoles", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) serviceRoles,  
+            __origStructValue.SetField("serviceRoles", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceRoles,  
                                 _GetType().GetField("serviceRoles")));
             return __origStructValue;
         }

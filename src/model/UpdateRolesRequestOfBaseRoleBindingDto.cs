@@ -149,15 +149,15 @@ namespace evteto.model
         {
             // All four lists are written every time, so a null list is sent as explicitly unset
             // rather than left out.
-            __origStructValue.SetField("rolesToAdd", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) rolesToAdd,  
+            __origStructValue.SetField("rolesToAdd", vmware.vapi.bindings.BindingsUtil.ToDataValue(rolesToAdd,  
                                 _GetType().GetField("rolesToAdd")));
             // The add and remove lists are sent side by side without being compared. A role that
             // appears in both is passed through as is, and the server decides the outcome.
-            __origStructValue.SetField("rolesToRemove", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) rolesToRemove,  
+            __origStructValue.SetField("rolesToRemove", vmware.vapi.bindings.BindingsUtil.ToDataValue(rolesToRemove,  
                                 _GetType().GetField("rolesToRemove")));
-            __origStructValue.SetField("roleNamesToAdd", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) roleNamesToAdd,  
+            __origStructValue.SetField("roleNamesToAdd", vmware.vapi.bindings.BindingsUtil.ToDataValue(roleNamesToAdd,  
                                 _GetType().GetField("roleNamesToAdd")));
-            __origStructValue.SetField("roleNamesToRemove", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) roleNamesToRemove,  
+            __origStructValue.SetField("roleNamesToRemove", vmware.vapi.bindings.BindingsUtil.ToDataValue(roleNamesToRemove,  
                                 _GetType().GetField("roleNamesToRemove")));
             return __origStructValue;
         }

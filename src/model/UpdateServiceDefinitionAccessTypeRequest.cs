@@ -109,11 +109,11 @@ namespace evteto.model
         {
             // DateTimeOffset keeps the UTC offset, and the value is handed to the conversion as
             // given, with no normalization here.
-            __origStructValue.SetField("trialEnd", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) trialEnd,  
+            __origStructValue.SetField("trialEnd", vmware.vapi.bindings.BindingsUtil.ToDataValue(trialEnd,  
                                 _GetType().GetField("trialEnd")));
             // serviceType is always written, even when it is null. A missing value therefore
             // reaches the validator instead of being dropped.
-            __origStructValue.SetField("serviceType", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) serviceType,  
+            __origStructValue.SetField("serviceType", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceType,  
                                 _GetType().GetField("serviceType")));
             return __origStructValue;
         }

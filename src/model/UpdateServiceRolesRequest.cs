@@ -159,17 +159,17 @@ namespace evteto.model
         {
             // The write order follows the declared fields. Each call is keyed by name, so the
             // order has no effect on the result.
-            __origStructValue.SetField("rolesToAdd", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) rolesToAdd,  
+            __origStructValue.SetField("rolesToAdd", vmware.vapi.bindings.BindingsUtil.ToDataValue(rolesToAdd,  
                                 _GetType().GetField("rolesToAdd")));
             // The service id is written even when it is null, so _Validate can report that it is
             // missing.
-            __origStructValue.SetField("serviceDefinitionId", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) serviceDefinitionId,  
+            __origStructValue.SetField("serviceDefinitionId", vmware.vapi.bindings.BindingsUtil.ToDataValue(serviceDefinitionId,  
                                 _GetType().GetField("serviceDefinitionId")));
-            __origStructValue.SetField("rolesToRemove", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) rolesToRemove,  
+            __origStructValue.SetField("rolesToRemove", vmware.vapi.bindings.BindingsUtil.ToDataValue(rolesToRemove,  
                                 _GetType().GetField("rolesToRemove")));
-            __origStructValue.SetField("roleNamesToAdd", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) roleNamesToAdd,  
+            __origStructValue.SetField("roleNamesToAdd", vmware.vapi.bindings.BindingsUtil.ToDataValue(roleNamesToAdd,  
                                 _GetType().GetField("roleNamesToAdd")));
-            __origStructValue.SetField("roleNamesToRemove", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) roleNamesToRemove,  
+            __origStructValue.SetField("roleNamesToRemove", vmware.vapi.bindings.BindingsUtil.ToDataValue(roleNamesToRemove,  
                                 _GetType().GetField("roleNamesToRemove")));
             return __origStructValue;
         }

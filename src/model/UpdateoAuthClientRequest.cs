@@ -200,21 +200,21 @@ namespace evteto.model
         {
             // Each field is rewritten on every call. A field cleared to null through its setter is
             // therefore sent as its null data value and does not keep the old content.
-            __origStructValue.SetField("grantTypes", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) grantTypes,  
+            __origStructValue.SetField("grantTypes", vmware.vapi.bindings.BindingsUtil.ToDataValue(grantTypes,  
                                 _GetType().GetField("grantTypes")));
-            __origStructValue.SetField("maxGroupsInIdToken", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) maxGroupsInIdToken,  
+            __origStructValue.SetField("maxGroupsInIdToken", vmware.vapi.bindings.BindingsUtil.ToDataValue(maxGroupsInIdToken,  
                                 _GetType().GetField("maxGroupsInIdToken")));
-            __origStructValue.SetField("refreshTokenTTL", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) refreshTokenTTL,  
+            __origStructValue.SetField("refreshTokenTTL", vmware.vapi.bindings.BindingsUtil.ToDataValue(refreshTokenTTL,  
                                 _GetType().GetField("refreshTokenTTL")));
-            __origStructValue.SetField("redirectUris", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) redirectUris,  
+            __origStructValue.SetField("redirectUris", vmware.vapi.bindings.BindingsUtil.ToDataValue(redirectUris,  
                                 _GetType().GetField("redirectUris")));
             // The secret goes into the shared backing value, and ToString prints that value, so the
             // rotated secret shows up in string output.
-            __origStructValue.SetField("secret", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) secret,  
+            __origStructValue.SetField("secret", vmware.vapi.bindings.BindingsUtil.ToDataValue(secret,  
                                 _GetType().GetField("secret")));
             // Nothing converts units here: the value is sent exactly as given, in seconds. For
             // example, 3600 means a one-hour token.
-            __origStructValue.SetField("accessTokenTTL", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) accessTokenTTL,  
+            __origStructValue.SetField("accessTokenTTL", vmware.vapi.bindings.BindingsUtil.ToDataValue(accessTokenTTL,  
                                 _GetType().GetField("accessTokenTTL")));
             return __origStructValue;
         }

@@ -70,7 +70,7 @@ namespace evteto.model
         public vmware.vapi.data.StructValue _GetDataValue()
         {
             // The url is written as given, with no parsing or checks on its format.
-            __origStructValue.SetField("url", vmware.vapi.bindings.BindingsUtil.ToDataValue((object) url,  
+            __origStructValue.SetField("url", vmware.vapi.bindings.BindingsUtil.ToDataValue(url,  
                                 _GetType().GetField("url")));
             return __origStructValue;
         }
