@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using evteto.api;
 using evteto.model;
+using vmware.vapi.bindings;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -39,5 +40,10 @@ public class ServiceInvitationTests {
         Assert.Equal("sd-1", invitation.GetServiceDefinitionId());
         Assert.Equal("org-1", invitation.GetOrgId());
         Assert.Equal("AVAILABLE", invitation.GetStatus());
+
+        // The service definition filter is optional like the others: a query left without it is valid input.
+        var input = new StructValueBuilder(ServiceInvitationv2Definitions.getServiceInvitationsByQueryUsingGETInput.Value, null);
+        input.AddStructField("service_definition_id", null);
+        ServiceInvitationv2Definitions.getServiceInvitationsByQueryUsingGETInput.Value.Validate(input.Build());
     }
 }

@@ -21,11 +21,10 @@ namespace evteto.api {
 
         static ServiceInvitationv2Definitions() {
 
-            // Only service_definition_id is required. Every other field is optional and may be
-            // left unset.
+            // Every field is optional and may be left unset.
             getServiceInvitationsByQueryUsingGETInput = new System.Lazy<StructType>(() => {
                 Dictionary<string, IType> fields = new Dictionary<string, IType>();
-                fields.Add("service_definition_id", new StringType());
+                fields.Add("service_definition_id", new OptionalType(new StringType()));
                 fields.Add("org_id", new OptionalType(new StringType()));
                 fields.Add("status", new OptionalType(new StringType()));
                 // Paging fields are optional integers with no range check here, because no
